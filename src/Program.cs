@@ -1,5 +1,4 @@
 using חישוב_תורני.חישוב;
-using חישוב_תורני.פקדים.הגדרות;
 using System;
 using System.Windows.Forms;
 namespace חישוב_תורני

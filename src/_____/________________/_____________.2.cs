@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System;
 using System.Collections.Generic;
-using חישוב_תורני.הגדרות;
 using חישוב_תורני.חלונות_מידע;
 using חישוב_תורני.חישוב;
 using חישוב_תורני.מחלקות_בסיס;
@@ -78,7 +77,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
 
             // All labels get their new text before any is marked. The same colour setting is
             // passed to each label.
-            צבע_יחודי צבע = מחלקת_בסיס.קובץ_שמירה.הגדרות_גימטריה_וחילופים.צבע;
+            הגדרות.צבע_יחודי צבע = מחלקת_בסיס.קובץ_שמירה.הגדרות_גימטריה_וחילופים.צבע;
             lblNumמשולש_רגיל.בדיקת_סימון(צבע);
             lblNumמשולש_גדול.בדיקת_סימון(צבע);
             lblNumריבוע_רגיל.בדיקת_סימון(צבע);

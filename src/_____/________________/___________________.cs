@@ -1,10 +1,4 @@
 using חישוב_תורני.חישוב;
-using חישוב_תורני.טפסים;
-using חישוב_תורני.משתנים;
-using חישוב_תורני.פקדים.חיתוך_חמור;
-using חישוב_תורני.פקדים.חלוניות;
-using חישוב_תורני.פקדים.תוצאות;
-using חישוב_תורני.פקדים.תפריט;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using חישוב_תורני.מחלקות_בסיס;
 using חישוב_תורני.חישוב;
-using חישוב_תורני.הגדרות;
 using חישוב_תורני.חלונות_עזר;
 
 namespace חישוב_תורני.פקדים.גימטריה_וחילופים
@@ -42,10 +41,10 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
         /// </summary>
         public void חישוב_והצבה(string טקסט)
         {
-            lblNumרגיל.Text = חישוב_גימטריה.רגיל(טקסט).ToString();
+            lblNumרגיל.Text = חישוב_גימטריה.רגיל(טקסט, false).ToString();
             lblNumגדול.Text = חישוב_גימטריה.רגיל(טקסט, true).ToString();
-            lblNumמשולש.Text = חישוב_גימטריה.משולש(טקסט).ToString();
-            lblNumריבוע.Text = חישוב_גימטריה.ריבוע(טקסט).ToString();
+            lblNumמשולש.Text = חישוב_גימטריה.משולש(טקסט, false).ToString();
+            lblNumריבוע.Text = חישוב_גימטריה.ריבוע(טקסט, false).ToString();
             // The filled-in total depends on the user's saved filling settings, so changing them
             // changes this row.
             lblNumמילוי.Text = חישוב_גימטריה.מילוי(טקסט, false, מחלקת_בסיס.קובץ_שמירה.הגדרות_מילוי).ToString();

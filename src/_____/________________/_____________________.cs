@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using חישוב_תורני.חישוב;
-using חישוב_תורני.הגדרות;
 using חישוב_תורני.פקדים.ראשי;
 using חישוב_תורני.מחלקות_בסיס;
 using חישוב_תורני.חלונות_מידע;
@@ -116,7 +115,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
             #region צביעת המספרים
             // Read on every call, so a color change in the settings applies at the next
             // computation without calling אתחול again.
-            צבע_יחודי צבע = מחלקת_בסיס.קובץ_שמירה.הגדרות_גימטריה_וחילופים.צבע;
+            הגדרות.צבע_יחודי צבע = מחלקת_בסיס.קובץ_שמירה.הגדרות_גימטריה_וחילופים.צבע;
             תוספות_למחלקות.בדיקת_סימון(lblNumמילוי_רגיל, צבע);
             תוספות_למחלקות.בדיקת_סימון(lblNumמילוי_גדול, צבע);
             תוספות_למחלקות.בדיקת_סימון(lblNumמילוי_בלבד_רגיל, צבע);
@@ -290,7 +289,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
         }
         private void linkחילופי_אותיות_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            חילופים p = new חילופים();
+            חלונות_מידע.חילופים p = new חלונות_מידע.חילופים();
             // Modal, so it blocks the UI thread until the window closes.
             p.ShowDialog();
         }

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using חישוב_תורני.טקסטים.sql;
+using חישוב_תורני.טקסטים.תנך;
 
 namespace חישוב_תורני.טקסטים.גמרא
 {

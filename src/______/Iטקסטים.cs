@@ -1,0 +1,11 @@
+namespace חישוב_תורני.טקסטים
+{
+    /// <summary>
+    /// יחידת טקסט אחת: פסוק, משנה או עמוד גמרא
+    /// </summary>
+    public interface Iטקסטים
+    {
+        string טקסט { get; set; }
+        string מקור { get; set; }
+    }
+}
