@@ -75,6 +75,7 @@ namespace חישוב_תורני
             this.tabראשי.SelectedIndex = 0;
             this.tabראשי.Size = new System.Drawing.Size(1242, 827);
             this.tabראשי.TabIndex = 1;
+            this.tabראשי.SelectedIndexChanged += new System.EventHandler(this.tabראשי_SelectedIndexChanged);
             // 
             // tabPage1
             // 

@@ -102,6 +102,12 @@ namespace חישוב_תורני
             Size = כותרת1.גודל_חלון_מקורי;
         }
 
+        private void tabראשי_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            מחלקת_בסיס.קובץ_שמירה.הגדרות_תצוגה.ראשי = tabראשי.SelectedIndex;
+            מחלקת_בסיס.שמור();
+        }
+
         #endregion
 
         #endregion
