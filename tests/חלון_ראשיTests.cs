@@ -78,6 +78,23 @@ namespace חישוב_תורני.Tests
         }
 
         [Fact]
+        public void כותרת_מחזירה_לגודל_המקורי_וממקמת_באמצע_המסך()
+        {
+            תיקייה_חדשה();
+            using (חלון_ראשי חלון = new חלון_ראשי())
+            {
+                חלון.Show();
+                System.Drawing.Size מקורי = חלון.Size;
+                חלון.Size = new System.Drawing.Size(500, 400);
+                חלון.Location = new System.Drawing.Point(0, 0);
+                ((Button)חלון.Controls.Find("btnאיפוס_גודל_חלון", true)[0]).PerformClick();
+                Assert.Equal(מקורי, חלון.Size);
+                ((Button)חלון.Controls.Find("btnמקם_באמצע_המסך", true)[0]).PerformClick();
+                Assert.Equal((Screen.PrimaryScreen.Bounds.Width - חלון.Width) / 2, חלון.Location.X);
+            }
+        }
+
+        [Fact]
         public void הגדרות_שנשמרו_חוזרות_בטעינה_וקובץ_פגום_נותן_ברירת_מחדל()
         {
             תיקייה_חדשה();

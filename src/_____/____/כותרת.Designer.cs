@@ -71,7 +71,6 @@ namespace חישוב_תורני.פקדים.ראשי
             this.linkחומש_בינו.TabIndex = 3;
             this.linkחומש_בינו.TabStop = true;
             this.linkחומש_בינו.Text = "חומש בינו";
-            this.linkחומש_בינו.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.linkחומש_בינו.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkחומש_בינו_LinkClicked);
             // 
             // כותרת
