@@ -7,6 +7,8 @@ using Xunit;
 using חישוב_תורני.חלונות_עזר;
 using חישוב_תורני.מחלקות_בסיס;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace חישוב_תורני.Tests
 {
     [Collection("ממשק")]
