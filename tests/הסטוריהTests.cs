@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using DocumentFormat.OpenXml.Packaging;
 using Cell = DocumentFormat.OpenXml.Spreadsheet.Cell;
@@ -46,29 +47,33 @@ namespace חישוב_תורני.Tests
 
         static List<string> שורות(ListView טבלה) => טבלה.Items.Cast<ListViewItem>().Select(שורה => שורה.Text).ToList();
 
-        // Runs once the modal window that the next click opens is up; a failure closes it so the click returns.
-        static void בחלון_שייפתח(Action פעולה)
+        // Clicks a button that opens a modal window and acts in that window once it is up; a
+        // failure there closes the window so the click returns, and is thrown after it.
+        static void בחלון_שייפתח(Button לחצן, Action פעולה)
         {
+            Exception שגיאה = null;
             var שעון = new Timer { Interval = 300 };
             שעון.Tick += (s, e) =>
             {
                 שעון.Stop();
                 try { פעולה(); }
-                catch { foreach (var חלון in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) חלון.Close(); throw; }
+                catch (Exception ex) { שגיאה = ex; foreach (var חלון in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) חלון.Close(); }
             };
             שעון.Start();
+            לחצן.PerformClick();
+            if (שגיאה != null)
+                ExceptionDispatchInfo.Capture(שגיאה).Throw();
         }
 
         void ייצוא(string שם_קובץ, string בחירה)
         {
-            בחלון_שייפתח(() =>
+            בחלון_שייפתח(פקד<Button>(הסטוריה, "btnExcel"), () =>
             {
                 var חלון = Application.OpenForms.OfType<ייצוא_לאקסל>().Single();
                 פקד<RadioButton>(חלון, בחירה).Checked = true;
                 פקד<TextBox>(חלון, "txtשם_קובץ").Text = שם_קובץ;
                 פקד<Button>(חלון, "btnייצוא").PerformClick();
             });
-            פקד<Button>(הסטוריה, "btnExcel").PerformClick();
         }
 
         static List<List<string>> קריאת_אקסל(string שם_קובץ)
@@ -131,25 +136,25 @@ namespace חישוב_תורני.Tests
             אחר.טען(אחר.שם_קובץ, בסיס.סוג_קובץ_שמירה.ראשי);
             אחר.קובץ_שמירה.הסטורית_מספרים.Add(new ערך_הסטוריה("שלום", new Dictionary<סוגי_גימטריה, int>()));
             אחר.קובץ_שמירה.הסטורית_מספרים.Add(new ערך_הסטוריה("אמת", new Dictionary<סוגי_גימטריה, int>()));
-            אחר.קובץ_שמירה.הסטורית_אותיות.Add(new ערך_הסטוריה("אמת", new Dictionary<סוגי_חילופים, string>()));
+            foreach (var טקסט in new[] { "אמת", "חסד" })
+                אחר.קובץ_שמירה.הסטורית_אותיות.Add(new ערך_הסטוריה(טקסט, new Dictionary<סוגי_חילופים, string>()));
             אחר.שמור();
 
             // Mono's file dialog: the file name is typed and its open button pressed.
             var דיאלוג = typeof(הסטוריה).GetField("openFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(הסטוריה);
             object שדה(string שם) => typeof(FileDialog).GetField(שם, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(דיאלוג);
-            בחלון_שייפתח(() =>
+            בחלון_שייפתח(פקד<Button>(הסטוריה, "btnהעלה_קובץ_הסטוריה"), () =>
             {
                 ((ComboBox)שדה("fileNameComboBox")).Text = Path.GetFullPath("אחר.sav");
                 ((Button)שדה("openSaveButton")).PerformClick();
             });
-            פקד<Button>(הסטוריה, "btnהעלה_קובץ_הסטוריה").PerformClick();
 
-            Assert.Equal(new[] { "שלום", "בראשית", "אמת" }, שורות(פקד<ListView>(הסטוריה, "lstהסטורית_מספרים")));
-            Assert.Equal(new[] { "שלום", "בראשית", "אמת" }, שורות(פקד<ListView>(הסטוריה, "lstהסטורית_אותיות")));
+            Assert.Equal(new[] { "שלום", "בראשית", "אמת", "חסד" }, שורות(פקד<ListView>(הסטוריה, "lstהסטורית_מספרים")));
+            Assert.Equal(new[] { "שלום", "בראשית", "אמת", "חסד" }, שורות(פקד<ListView>(הסטוריה, "lstהסטורית_אותיות")));
             var שמור = new בסיס();
             שמור.טען(שמור.שם_קובץ, בסיס.סוג_קובץ_שמירה.ראשי);
             Assert.Equal(441, שמור.קובץ_שמירה.הסטורית_מספרים.Single(ערך => ערך.טקסט == "אמת").תוצאות_גימטריה[סוגי_גימטריה.רגיל]);
-            Assert.Equal(3, שמור.קובץ_שמירה.הסטורית_אותיות.Count);
+            Assert.Equal(4, שמור.קובץ_שמירה.הסטורית_אותיות.Count);
         }
     }
 }

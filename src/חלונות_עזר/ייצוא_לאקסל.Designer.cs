@@ -55,7 +55,7 @@ namespace חישוב_תורני.חלונות_עזר
             // 
             this.rdbהסטורית_מספרים.AutoSize = true;
             this.rdbהסטורית_מספרים.Checked = true;
-            this.rdbהסטורית_מספרים.Location = new System.Drawing.Point(200, 25);
+            this.rdbהסטורית_מספרים.Location = new System.Drawing.Point(20, 25);
             this.rdbהסטורית_מספרים.Name = "rdbהסטורית_מספרים";
             this.rdbהסטורית_מספרים.Size = new System.Drawing.Size(150, 22);
             this.rdbהסטורית_מספרים.TabIndex = 0;
@@ -66,7 +66,7 @@ namespace חישוב_תורני.חלונות_עזר
             // rdbהסטורית_אותיות
             // 
             this.rdbהסטורית_אותיות.AutoSize = true;
-            this.rdbהסטורית_אותיות.Location = new System.Drawing.Point(20, 25);
+            this.rdbהסטורית_אותיות.Location = new System.Drawing.Point(200, 25);
             this.rdbהסטורית_אותיות.Name = "rdbהסטורית_אותיות";
             this.rdbהסטורית_אותיות.Size = new System.Drawing.Size(150, 22);
             this.rdbהסטורית_אותיות.TabIndex = 1;
