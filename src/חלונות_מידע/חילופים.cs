@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using חישוב_תורני.חישוב;
 
 namespace חישוב_תורני.חלונות_מידע
 {
@@ -9,6 +10,8 @@ namespace חישוב_תורני.חלונות_מידע
         public חילופים()
         {
             InitializeComponent();
+            foreach (סוגי_גימטריה סוג in תוספות_למחלקות.רשימת_סוגי_גימטריות_חילופים())
+                lstשיטות.Items.Add(תוספות_למחלקות.סוג_גימטריה_לטקסט(סוג));
         }
     }
 }

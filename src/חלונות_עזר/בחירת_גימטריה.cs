@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using חישוב_תורני.חישוב;
 
 namespace חישוב_תורני.חלונות_עזר
 {
@@ -12,6 +13,24 @@ namespace חישוב_תורני.חלונות_עזר
         public בחירת_גימטריה()
         {
             InitializeComponent();
+            lstגימטריות.Items.Add("(בחר)");
+            lstגימטריות.Items.AddRange(תוספות_למחלקות.רשימת_גימטריות().ToArray());
+            lstגימטריות.SelectedIndex = 0;
         }
+
+        #region אירועים
+        private void btnאישור_Click(object sender, EventArgs e)
+        {
+            אישור = true;
+            גימטריה_נבחרת = lstגימטריות.SelectedItem.ToString();
+            Close();
+        }
+
+        private void btnביטול_Click(object sender, EventArgs e)
+        {
+            אישור = false;
+            Close();
+        }
+        #endregion
     }
 }

@@ -389,23 +389,17 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                 for (int i = 0; i < רשימת_חיבור.Count; i++)
                 {
                     string s = רשימת_חיבור[i];
-                    // A token's operator is the first character of the token after it. The last
-                    // token borrows the first character of the token before it. For ["A", "+",
-                    // "B"], A takes '+' from index 1, and B, being last, also takes '+' from index
-                    // 1. A one-token list keeps the space, which matches no operator case. An
-                    // empty string token makes [0] throw.
-                    char c_next = ' ';
-                    if (i + 1 < רשימת_חיבור.Count)
-                        c_next = רשימת_חיבור[i + 1][0];
-                    else if (i - 1 >= 0)
+                    // A token's operator is the first character of the token before it; the first
+                    // token is added. An empty string token makes [0] throw.
+                    char c_next = '+';
+                    if (i - 1 >= 0)
                         c_next = רשימת_חיבור[i - 1][0];
 
                     int timit;
                     bool isMiukam = int.TryParse(s, out timit);
 
                     // The " ישר והפוך" suffix is stripped so the rest can be looked up as a type.
-                    // That type's value is then passed through ישר_והפוך and added to sum,
-                    // whatever the neighbouring operator is.
+                    // That type's value is then passed through ישר_והפוך before its operator acts.
                     isPlunimChange = s.Contains("ישר והפוך");
                     if (isPlunimChange)
                     {
@@ -456,28 +450,23 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                                 continue;
                         }
                     }
-                    // A type token's value is signed by its operator: '+' adds it to sum and '-'
-                    // subtracts it. A ',' or any unlisted operator adds nothing.
-                    int timi = 0;
+                    // A type token's value acts on sum by its operator, as a number does. A ',' or
+                    // any unlisted operator adds nothing.
+                    int timi = חישוב_גימטריה.חישוב_בודדים(סוג_הגימטריה, טקסט);
+                    if (isPlunimChange)
+                        timi = חישוב_גימטריה.ישר_והפוך(timi);
                     {
                         char c = c_next;
                         switch (c)
                         {
-                            case '+': timi += חישוב_גימטריה.חישוב_בודדים(סוג_הגימטריה, טקסט); break;
-                            case '-': timi -= חישוב_גימטריה.חישוב_בודדים(סוג_הגימטריה, טקסט); break;
-                            case 'X': timi *= חישוב_גימטריה.חישוב_בודדים(סוג_הגימטריה, טקסט); break;
-                            case ':': timi /= חישוב_גימטריה.חישוב_בודדים(סוג_הגימטריה, טקסט); break; ;
+                            case '+': sum += timi; break;
+                            case '-': sum -= timi; break;
+                            case 'X': sum *= timi; break;
+                            case ':': sum /= timi; break; ;
                             case ',': break;
                             default: break;
                         }
                     }
-
-                    if (isPlunimChange)
-                    {
-                        sum += חישוב_גימטריה.ישר_והפוך(חישוב_גימטריה.חישוב_בודדים(סוג_הגימטריה, טקסט));
-                    }
-                    else
-                        sum += timi;
 
                 }
 

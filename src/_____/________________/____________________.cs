@@ -97,8 +97,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
             פקד.ShowDialog();
             if (פקד.אישור)
             {
-                // Picking the placeholder clears both tooltips. The switch below runs only for a
-                // real method, so the stored slot value is not updated in this branch.
+                // Picking the placeholder clears both tooltips; the switch below stores it too.
                 if (פקד.גימטריה_נבחרת == "(בחר)")
                 {
                     תווית.Text = פקד.גימטריה_נבחרת;
@@ -113,6 +112,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                     תווית_מספר.Tag = פקד.גימטריה_נבחרת;
                     בלון_הסבר.SetToolTip(תווית, פקד.גימטריה_נבחרת);
                     בלון_הסבר.SetToolTip(תווית_מספר, פקד.גימטריה_נבחרת);
+                }
                     // The slot is found by the label's Name string. Renaming a label in the
                     // designer drops its case silently, and the pick is then never stored.
                     switch (תווית.Name)
@@ -168,7 +168,6 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                             break;
 
                     }
-                }
                 // Runs on every confirmed dialog, including the placeholder branch.
                 מחלקת_בסיס.שמור();
             }
