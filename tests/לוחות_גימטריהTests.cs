@@ -82,6 +82,7 @@ namespace חישוב_תורני.Tests
             int הפרש = חישוב_גימטריה.חישוב_בודדים(סוגי_גימטריה.מילוי_רגיל, "שלום") - 376;
             Assert.NotEqual(0, הפרש);
             Assert.Equal(Math.Abs(הפרש).ToString(), פקד<Label>(לוח, "lblNumחיבור7").Text);
+            Assert.Equal("0", פקד<Label>(לוח, "lblNumחיבור8").Text);
             Assert.Equal(new List<string> { "רגיל", "-", "מילוי רגיל" }, בסיס_טעון().קובץ_שמירה.חיבורים.חיבור7);
         }
 

@@ -409,10 +409,11 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                     סוגי_גימטריה סוג_הגימטריה;
                     {
                         char c3 = s[0];
-                        // Operator tokens add nothing themselves and are skipped here. A token
-                        // starting with ',' falls through to the type lookup.
+                        // Operator tokens and the "(בחר)" placeholder add nothing themselves and are
+                        // skipped here. A token starting with ',' falls through to the type lookup.
                         switch (c3)
                         {
+                            case '(': continue;
                             case '+': continue;
                             case ',': break;
                             case '-': continue;
