@@ -283,25 +283,13 @@ namespace חישוב_תורני.חישוב
                 // Entries of 0 come from a zero digit, or from one taken up entirely by 400s or
                 // 1000s, and print nothing.
                 if (i > 0)
-                {
-                    // עבור 15, 16
-                    if (א_ב_ג.Count > 2)
-                    {
-                        if (א_ב_ג[0] == 5 && א_ב_ג[1] == 10)
-                            s += "טו";
-                        else if (א_ב_ג[0] == 6 && א_ב_ג[1] == 10)
-                            s += "טז";
-                        else
-                            s += (רגיל_ללא_סופיות)Enum.Parse(typeof(רגיל_ללא_סופיות), i.ToString());
-                    }
-                    else
-                        s += (רגיל_ללא_סופיות)Enum.Parse(typeof(רגיל_ללא_סופיות), i.ToString());
-                }
+                    s += (רגיל_ללא_סופיות)Enum.Parse(typeof(רגיל_ללא_סופיות), i.ToString());
                 else if (i == -1)
                     s += "'";
             }
 
-            return s;
+            // עבור 15, 16
+            return s.Replace("יה", "טו").Replace("יו", "טז");
         }
 
         /// <summary>
@@ -1668,12 +1656,12 @@ namespace חישוב_תורני.חישוב
         public static string הוספת_גרשיים(string פרק_פסוק)
         {
             // A single character gets a geresh after it: "ה" becomes ה'. Longer text gets
-            // gershayim after its first character: "יב" becomes י"ב. Empty text is returned
+            // gershayim before its last character: "קיא" becomes קי"א. Empty text is returned
             // unchanged, and null throws NullReferenceException when Length is read.
             if (פרק_פסוק.Length == 1)
                 return פרק_פסוק + "'";
             else if (פרק_פסוק.Length >= 2)
-                return פרק_פסוק[0] + "\"" + פרק_פסוק.Substring(1);
+                return פרק_פסוק.Insert(פרק_פסוק.Length - 1, "\"");
             else
                 return פרק_פסוק;
         }

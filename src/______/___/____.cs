@@ -71,15 +71,12 @@ namespace חישוב_תורני.טקסטים.תנך
             if (האם_המקור_קצר(מקור_ארוך)) { return מקור_ארוך; }
             if (האם_המקור_קצר(מקור_ארוך)) { return מקור_ארוך; }
             // The input must contain a ':' followed later by a ','. If either is missing, IndexOf
-            // returns -1 and Substring throws ArgumentOutOfRangeException. Everything before the
-            // first ':' is taken as the book.
-            string ספר = מקור_ארוך.Substring(0, מקור_ארוך.IndexOf(':'));
-            string פרק = מקור_ארוך.Substring(מקור_ארוך.IndexOf(':') + 1, מקור_ארוך.IndexOf(',') - מקור_ארוך.IndexOf(':') + 1);
-            // Everything after the first ',' is taken as the verse, including any leading space.
-            string פסוק = מקור_ארוך.Substring(מקור_ארוך.IndexOf(',') + 1);
-            // The result uses the short form's leading space but separates chapter and verse with
-            // a space instead of a comma.
-            return string.Format(" {0}: {1} {2}", ספר, פרק, פסוק);
+            // returns -1 and Substring throws ArgumentOutOfRangeException. The labels "ספר ",
+            // "פרק " and "פסוק " of the long form are dropped.
+            string ספר = מקור_ארוך.Substring(4, מקור_ארוך.IndexOf(':') - 4);
+            string פרק = מקור_ארוך.Substring(מקור_ארוך.IndexOf(':') + 1, מקור_ארוך.IndexOf(',') - מקור_ארוך.IndexOf(':') - 1).Replace("פרק ", "").Trim();
+            string פסוק = מקור_ארוך.Substring(מקור_ארוך.IndexOf(',') + 1).Replace("פסוק ", "").Trim();
+            return string.Format(" {0}: {1}, {2}", ספר, פרק, פסוק);
         }
         /// <summary>
         /// הבא מקור קצר בשביל להמיר לארוך
@@ -91,19 +88,19 @@ namespace חישוב_תורני.טקסטים.תנך
             if (!האם_המקור_קצר(מקור_קצר)) { return מקור_קצר; }
             // The same ':' and ',' precondition applies as in the long-to-short conversion, or
             // Substring throws.
-            string ספר = מקור_קצר.Substring(0, מקור_קצר.IndexOf(':'));
-            string פרק = מקור_קצר.Substring(מקור_קצר.IndexOf(':') + 1, מקור_קצר.IndexOf(',') - מקור_קצר.IndexOf(':') + 1);
-            string פסוק = מקור_קצר.Substring(מקור_קצר.IndexOf(',') + 1);
-            return string.Format("ספר {0}: פרק {1} פסוק {2}", ספר, פרק, פסוק);
+            string ספר = מקור_קצר.Substring(0, מקור_קצר.IndexOf(':')).Trim();
+            string פרק = מקור_קצר.Substring(מקור_קצר.IndexOf(':') + 1, מקור_קצר.IndexOf(',') - מקור_קצר.IndexOf(':') - 1).Trim();
+            string פסוק = מקור_קצר.Substring(מקור_קצר.IndexOf(',') + 1).Trim();
+            return string.Format("ספר {0}: פרק {1}, פסוק {2}", ספר, פרק, פסוק);
         }
         /// <summary>
         /// האם הוא במקור קצר
         /// </summary>
         public bool  האם_המקור_קצר()
         {
-            // מקור must have been set, as יבא_פסוק and ++ do. A string without "ספר:" counts as
+            // מקור must have been set, as יבא_פסוק and ++ do. A string not starting with "ספר " counts as
             // short, including an empty string.
-            if (מקור.Contains("ספר:")) { return false; }
+            if (מקור.StartsWith("ספר ")) { return false; }
             return true;
         }
         /// <summary>
@@ -112,7 +109,7 @@ namespace חישוב_תורני.טקסטים.תנך
         public static bool האם_המקור_קצר(string מקור_)
         {
             // Same rule as the instance check, applied to a given string. A null argument throws.
-            if (מקור_.Contains("ספר:")) { return false; }
+            if (מקור_.StartsWith("ספר ")) { return false; }
             return true;
         }
         /// <summary>
@@ -122,7 +119,7 @@ namespace חישוב_תורני.טקסטים.תנך
         {
             // Steps by verse, then by chapter, then by book. Each stage accepts the first
             // candidate for which the lookup returns non-empty text. When nothing further is
-            // found, it returns a default פסוק.
+            // found, it returns a פסוק whose verse is "ריק", where CompareTo stops.
             חישוב_תורני.טקסטים.תנך.פסוקים פסוקים = new חישוב_תורני.טקסטים.תנך.פסוקים();
             // פסוק is a struct, so this assignment copies it. The operand passed to ++ is never
             // changed; only the returned value moves forward.
@@ -151,9 +148,8 @@ namespace חישוב_תורני.טקסטים.תנך
             // If the chapter was not found either, the current chapter was the last in its book.
             if (פסוק_קיים(פסוק_חדש)) { return פסוק_חדש; }
             // The end check uses the original book. Stepping past the last verse of דברי_הימים_ב
-            // yields a default פסוק, whose string fields are null and whose book is the enum's
-            // zero value.
-            if (פסוק_מקורי.ספר == ספרים.תנך.דברי_הימים_ב) { return new פסוק(); }
+            // yields the end פסוק, whose verse is "ריק".
+            if (פסוק_מקורי.ספר == ספרים.תנך.דברי_הימים_ב) { return new פסוק() { פסוק_ = "ריק" }; }
             // Moving to the next book adds one to the enum value. This depends on ספרים.תנך
             // declaring the books in reading order with consecutive values.
             ספרים.תנך פסוק_ספר = (ספרים.תנך)(int)(פסוק_מקורי.ספר + 1);
@@ -164,7 +160,7 @@ namespace חישוב_תורני.טקסטים.תנך
             פסוק_חדש.מקור = פסוק_חדש.מקור_קצר();
             if (פסוק_קיים(פסוק_חדש)) { return פסוק_חדש; }
             // Reached only when the first verse of the next book has no text.
-            return new פסוק();
+            return new פסוק() { פסוק_ = "ריק" };
         }
         /// <summary>
         /// האופרטור == שבודק פסוק אם הוא פסוק אחד
@@ -210,14 +206,12 @@ namespace חישוב_תורני.טקסטים.תנך
             int מספר_פסוקים = 1;
             // The result is a count of at least 1, not a negative, zero or positive ordering
             // value. The argument must be reachable by stepping forward from this verse. Otherwise
-            // the loop ends only at a verse whose number text equals "ריק".
-            while (פסוק_ראשון != פסוק && פסוק_ראשון.פסוק_ != "ריק")
+            // the loop ends at the end of the text, where ++ gives a verse "ריק" that is not counted.
+            // Every step creates a new lookup object and runs up to three lookups and three
+            // existence checks, so the cost grows linearly with the distance between the two verses.
+            while (פסוק_ראשון != פסוק && (++פסוק_ראשון).פסוק_ != "ריק")
             {
                 מספר_פסוקים++;
-                // Every step creates a new lookup object and runs up to three lookups and three
-                // existence checks, so the cost grows linearly with the distance between the two
-                // verses.
-                פסוק_ראשון++;
             }
             return מספר_פסוקים;
         }

@@ -46,16 +46,15 @@ namespace חישוב_תורני.טקסטים.גמרא
         }
         public string מקור_קצר()
         {
-            return string.Format("{0}- {1}.", מסכת, עמוד);
+            return string.Format("{0}- {1}", מסכת, עמוד);
         }
         public string מקור_ארוך()
         {
             return string.Format("מסכת {0}: דף {1}", מסכת, עמוד);
         }
         /// <summary>
-        /// Advances to the next page number. If that page has no text, it moves to page א' of the
-        /// next tractate. It returns a default page with no tractate or page set when there is
-        /// nothing further.
+        /// Advances to the next page: ב. to ב: to ג. If that page has no text, it moves to page ב. of the
+        /// next tractate. It returns a page "ריק" when there is nothing further.
         /// </summary>
         public static עמוד_גמרא operator ++(עמוד_גמרא עמוד_מקורי)
         {
@@ -63,7 +62,8 @@ namespace חישוב_תורני.טקסטים.גמרא
             // Struct assignment copies, so the operand itself is left unchanged.
             עמוד_גמרא עמוד_סופי = עמוד_מקורי;
 
-            string עמוד_חדש = ספרים.מספר_לאותיות(ספרים.אותיות_למספר(עמוד_סופי.עמוד) + 1);
+            string עמוד_חדש = עמוד_סופי.עמוד.EndsWith(".") ? עמוד_סופי.עמוד.Replace('.', ':')
+                            : חישוב.תוספות_למחלקות.מספר_לאותיות(ספרים.אותיות_למספר(עמוד_סופי.עמוד) + 1) + ".";
             עמוד_סופי.עמוד = עמוד_חדש;
             עמוד_סופי.טקסט = עמודי_משנה.עמוד_גמרא(עמוד_סופי.מסכת, עמוד_חדש);
             // After stepping, the source is always the short form, whichever form the original
@@ -78,12 +78,12 @@ namespace חישוב_תורני.טקסטים.גמרא
                 // נדה is treated as the last tractate, so there is no next one to move to.
                 if (עמוד_מקורי.מסכת == ספרים.גמרא.נדה)
                 {
-                    return new עמוד_גמרא() ;
+                    return new עמוד_גמרא() { עמוד = "ריק" };
                 }
                 // The next tractate is the next enum value, so the enum order must follow the
                 // tractate order.
                 ספרים.גמרא מסכת_חדשה = (ספרים.גמרא)((int)עמוד_מקורי.מסכת + 1);
-                עמוד_חדש = "א'";
+                עמוד_חדש = "ב.";
                 עמוד_סופי.עמוד = עמוד_חדש;
                 עמוד_סופי.מסכת = מסכת_חדשה;
                 עמוד_סופי.טקסט = עמודי_משנה.עמוד_גמרא(עמוד_סופי.מסכת, עמוד_חדש);
@@ -94,7 +94,7 @@ namespace חישוב_תורני.טקסטים.גמרא
                 }
                 else
                 {
-                    return new עמוד_גמרא();
+                    return new עמוד_גמרא() { עמוד = "ריק" };
                 }
             }
 
@@ -124,17 +124,16 @@ namespace חישוב_תורני.טקסטים.גמרא
         }
         /// <summary>
         /// Returns 1 when the pages are equal, plus one for each ++ step from this page to the
-        /// other. The walk also stops when the page becomes "ריק".
+        /// other. The walk stops at the end of the text, where ++ gives a page "ריק" that is not counted.
         /// </summary>
         public int CompareTo(object משנה_להשוואה)
         {
             עמוד_גמרא משנה2 = (עמוד_גמרא)משנה_להשוואה;
             עמוד_גמרא משנה_נוכחית = this;
             int מונה = 1;
-            while (משנה_נוכחית != משנה2 && משנה_נוכחית.עמוד!= "ריק")
+            while (משנה_נוכחית != משנה2 && (++משנה_נוכחית).עמוד != "ריק")
             {
                 מונה++;
-                משנה_נוכחית++;
             }
             return מונה;
         }

@@ -93,7 +93,7 @@ namespace חישוב_תורני.טקסטים.משנה
         }
         /// <summary>
         /// Tries the next passage in the same chapter, then the first passage of the next chapter,
-        /// then the first passage of the next tractate. It returns an empty default passage when
+        /// then the first passage of the next tractate. It returns a passage "ריק" when
         /// none exists or after עוקצין. The result always carries the short citation.
         /// </summary>
         public static משנה operator ++(משנה משנה_מקורי)
@@ -129,7 +129,7 @@ namespace חישוב_תורני.טקסטים.משנה
 
             // עוקצין is the last tractate, so there is none to step into.
             if (משנה_מקורי.מסכת == ספרים.משניות.עוקצין)
-                return new משנה();
+                return new משנה() { משנה_ = "ריק" };
 
             //בהנחה שהמשנה או הפרק לא קיימים, נכנסים למסכת חדשה
             ספרים.משניות מסכת_חדשה = (ספרים.משניות)משנה_מקורי.מסכת + 1;
@@ -145,7 +145,7 @@ namespace חישוב_תורני.טקסטים.משנה
                 return משנה_חדשה;
             }
 
-            return new משנה();
+            return new משנה() { משנה_ = "ריק" };
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace חישוב_תורני.טקסטים.משנה
 
         /// <summary>
         /// Counts the ++ steps from this passage up to the argument, counting both ends, so equal
-        /// passages return 1. It stops early when the passage number reads "ריק".
+        /// passages return 1. It stops at the end of the text, where ++ gives a passage "ריק" that is not counted.
         /// </summary>
         public int CompareTo(object משנה_להשוואה)
         {
@@ -195,10 +195,9 @@ namespace חישוב_תורני.טקסטים.משנה
             משנה משנה_מקורית = this;
             int מספר_סיבובים = 1;
 
-            while (משנה_מקורית != משנה_ && משנה_מקורית.משנה_ != "ריק")
+            while (משנה_מקורית != משנה_ && (++משנה_מקורית).משנה_ != "ריק")
             {
                 מספר_סיבובים++;
-                משנה_מקורית++;
             }
 
             return מספר_סיבובים;
