@@ -265,6 +265,7 @@ namespace חישוב_תורני.פקדים.ראשי
             this.numהתחלת_דילוג.Maximum = new decimal(new int[] { 1000, 0, 0, 0 });
             this.numהתחלת_דילוג.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.numהתחלת_דילוג.Name = "numהתחלת_דילוג";
+            this.numהתחלת_דילוג.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.numהתחלת_דילוג.Size = new System.Drawing.Size(60, 23);
             this.numהתחלת_דילוג.TabIndex = 9;
             this.numהתחלת_דילוג.Value = new decimal(new int[] { 1, 0, 0, 0 });
@@ -285,6 +286,7 @@ namespace חישוב_תורני.פקדים.ראשי
             this.numסוף_דילוג.Maximum = new decimal(new int[] { 1000, 0, 0, 0 });
             this.numסוף_דילוג.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.numסוף_דילוג.Name = "numסוף_דילוג";
+            this.numסוף_דילוג.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.numסוף_דילוג.Size = new System.Drawing.Size(60, 23);
             this.numסוף_דילוג.TabIndex = 11;
             this.numסוף_דילוג.Value = new decimal(new int[] { 1, 0, 0, 0 });
@@ -443,17 +445,17 @@ namespace חישוב_תורני.פקדים.ראשי
             // columnHeader1
             // 
             this.columnHeader1.Text = "סוג";
-            this.columnHeader1.Width = 90;
+            this.columnHeader1.Width = 80;
             // 
             // columnHeader2
             // 
             this.columnHeader2.Text = "מילים";
-            this.columnHeader2.Width = 130;
+            this.columnHeader2.Width = 120;
             // 
             // columnHeader3
             // 
             this.columnHeader3.Text = "מקור";
-            this.columnHeader3.Width = 110;
+            this.columnHeader3.Width = 90;
             // 
             // columnHeader4
             // 
@@ -498,17 +500,17 @@ namespace חישוב_תורני.פקדים.ראשי
             // columnHeader5
             // 
             this.columnHeader5.Text = "סוג";
-            this.columnHeader5.Width = 90;
+            this.columnHeader5.Width = 80;
             // 
             // columnHeader6
             // 
             this.columnHeader6.Text = "מילים";
-            this.columnHeader6.Width = 130;
+            this.columnHeader6.Width = 120;
             // 
             // columnHeader7
             // 
             this.columnHeader7.Text = "מקור";
-            this.columnHeader7.Width = 110;
+            this.columnHeader7.Width = 90;
             // 
             // columnHeader8
             // 
@@ -517,8 +519,9 @@ namespace חישוב_תורני.פקדים.ראשי
             // 
             // columnHeader9
             // 
+            this.columnHeader9.DisplayIndex = 1;
             this.columnHeader9.Text = "דילוג";
-            this.columnHeader9.Width = 50;
+            this.columnHeader9.Width = 45;
             // 
             // groupBoxתיבות
             // 
@@ -557,17 +560,17 @@ namespace חישוב_תורני.פקדים.ראשי
             // columnHeader10
             // 
             this.columnHeader10.Text = "סוג";
-            this.columnHeader10.Width = 90;
+            this.columnHeader10.Width = 80;
             // 
             // columnHeader11
             // 
             this.columnHeader11.Text = "מילים";
-            this.columnHeader11.Width = 130;
+            this.columnHeader11.Width = 120;
             // 
             // columnHeader12
             // 
             this.columnHeader12.Text = "מקור";
-            this.columnHeader12.Width = 110;
+            this.columnHeader12.Width = 90;
             // 
             // columnHeader13
             // 
