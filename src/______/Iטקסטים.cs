@@ -5,7 +5,5 @@ namespace חישוב_תורני.טקסטים
     /// </summary>
     public interface Iטקסטים
     {
-        string טקסט { get; set; }
-        string מקור { get; set; }
     }
 }
