@@ -76,6 +76,9 @@ namespace חישוב_תורני.Tests
         [Fact]
         public void תיבה_מסומנת_מציגה_עמודה_ונשמרת_עם_הפריסה()
         {
+            foreach (TabControl לשוניות in מצא<TableLayoutPanel>("tlpגימטריות").Controls)
+                foreach (Control לוח in לשוניות.TabPages.Cast<TabPage>().Select(דף => דף.Controls[0]).Where(לוח => לוח.Dock == DockStyle.None))
+                    Assert.True(לוח.Parent.ClientSize.Width >= לוח.Width + SystemInformation.VerticalScrollBarWidth, לוח.Name);
             Assert.Equal(0, רוחב_עמודה(סוגי_גימטריה.משולש_רגיל));
 
             מצא<CheckBox>("cbxמשולש_רגיל", "גימטריה_שונים1").Checked = true;
