@@ -4,6 +4,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
 using System.Text;
 
 namespace חישוב_תורני.מחלקות_בסיס
@@ -36,11 +38,36 @@ namespace חישוב_תורני.מחלקות_בסיס
             }
         }
         public enum סוג_קובץ_שמירה { ראשי, מיזוג }
+        /// <summary>
+        /// קובץ שמירה נטען רק עם הסוגים שהתוכנה שומרת בו
+        /// </summary>
+        private sealed class סוגי_שמירה : SerializationBinder
+        {
+            private static readonly HashSet<Type> סוגים_מותרים = new HashSet<Type>()
+            {
+                typeof(string), typeof(List<>), typeof(Dictionary<,>), typeof(KeyValuePair<,>), typeof(Font), typeof(Color),
+                Type.GetType("System.Collections.Generic.GenericEqualityComparer`1"),
+                Type.GetType("System.Collections.Generic.EnumEqualityComparer`1"),
+                Type.GetType("System.Collections.Generic.ObjectEqualityComparer`1")
+            };
+            private static bool מותר(Type סוג)
+            {
+                if (סוג.IsArray) { return מותר(סוג.GetElementType()); }
+                if (סוג.IsGenericType) { return סוגים_מותרים.Contains(סוג.GetGenericTypeDefinition()) && סוג.GetGenericArguments().All(מותר); }
+                return סוג.IsPrimitive || סוג.IsEnum || סוג.Assembly == typeof(שמירה).Assembly || סוגים_מותרים.Contains(סוג);
+            }
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type סוג = Type.GetType(typeName + ", " + assemblyName, System.Reflection.Assembly.Load, null);
+                if (סוג == null || !מותר(סוג)) { throw new SerializationException(typeName); }
+                return סוג;
+            }
+        }
         public void שמור()
         {
             try
             {
-                using (FileStream fileStream = new FileStream(שם_קובץ, FileMode.OpenOrCreate))
+                using (FileStream fileStream = new FileStream(שם_קובץ, FileMode.Create))
                 {
                     System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
                     binaryFormatter.Serialize(fileStream, קובץ_שמירה);
@@ -49,7 +76,7 @@ namespace חישוב_תורני.מחלקות_בסיס
             catch (Exception ex)
             {
                 FileInfo oFile = new FileInfo("שגיאות.txt");
-                using (FileStream oFileStream = new FileStream(oFile.FullName, FileMode.OpenOrCreate))
+                using (FileStream oFileStream = new FileStream(oFile.FullName, FileMode.Append))
                 {
                     StreamWriter oLogWriter = new StreamWriter(oFileStream);
                     oLogWriter.WriteLine(string.Format("Time[{0}], Error: {1} \n\n", DateTime.Now.ToString(), ex.ToString()));
@@ -71,7 +98,7 @@ namespace חישוב_תורני.מחלקות_בסיס
                 {
                     using (FileStream fileStream = new FileStream(FileInfo.FullName, FileMode.Open))
                     {
-                        System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                        System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter() { Binder = new סוגי_שמירה() };
                         object parsedObj = binaryFormatter.Deserialize(fileStream);
                         if (parsedObj is שמירה)
                         {
@@ -98,7 +125,7 @@ namespace חישוב_תורני.מחלקות_בסיס
                     מיזוג_שמירה = new שמירה(); 
                 }
                 System.IO.FileInfo oFile = new System.IO.FileInfo("שגיאות.txt");
-                using (System.IO.FileStream oFileStream = new System.IO.FileStream(oFile.FullName, System.IO.FileMode.OpenOrCreate))
+                using (System.IO.FileStream oFileStream = new System.IO.FileStream(oFile.FullName, System.IO.FileMode.Append))
                 {
                     System.IO.StreamWriter oLogWriter = new System.IO.StreamWriter(oFileStream, Encoding.GetEncoding("windows-1255"));
                     oLogWriter.WriteLine(string.Format("Time[{0}], Error: {1} \n\n", DateTime.Now.ToString(), ex.ToString()));
