@@ -185,6 +185,7 @@ namespace חישוב_תורני.טקסטים.תנך
         public override bool Equals(object פסוק_להשוואה)
         {
             // Compares the same three fields as ==, so Equals and == agree for two פסוק values.
+            if (!(פסוק_להשוואה is פסוק)) { return false; }
             if (ספר == ((פסוק)פסוק_להשוואה).ספר)
                 if (פרק == ((פסוק)פסוק_להשוואה).פרק)
                     return פסוק_ == ((פסוק)פסוק_להשוואה).פסוק_;

@@ -361,7 +361,7 @@ namespace חישוב_תורני.טקסטים.תנך
                             case "ל\"ד":
                                 return "ל\"א";
                             case "ל\"ה":
-                                return "ל'";
+                                return "כ\"ט";
                             case "ל\"ו":
                                 return "מ\"ג";
                             case "ל\"ז":
@@ -612,7 +612,7 @@ namespace חישוב_תורני.טקסטים.תנך
                             case "כ\"ה":
                                 return "י\"ט";
                             case "כ\"ו":
-                                return "ס\"ד";
+                                return "ס\"ה";
                             case "כ\"ז":
                                 return "כ\"ג";
                             case "כ\"ח":

@@ -112,7 +112,8 @@ namespace חישוב_תורני.טקסטים.גמרא
         }
         public override bool Equals(object משנה_להשוואה)
         {
-            // The argument must be a boxed עמוד_גמרא, or the cast throws.
+            // Anything but a boxed עמוד_גמרא is not equal.
+            if (!(משנה_להשוואה is עמוד_גמרא)) { return false; }
             if (מסכת == ((עמוד_גמרא)משנה_להשוואה).מסכת)
             {
                 return עמוד == ((עמוד_גמרא)משנה_להשוואה).עמוד;

@@ -168,7 +168,8 @@ namespace חישוב_תורני.טקסטים.משנה
 
         public override bool Equals(object משנה_להשוואה)
         {
-            // The argument must be a boxed משנה, or the cast throws.
+            // Anything but a boxed משנה is not equal.
+            if (!(משנה_להשוואה is משנה)) { return false; }
             משנה משנה_ = (משנה)משנה_להשוואה;
 
             //השוואת המסכת

@@ -421,7 +421,7 @@ namespace חישוב_תורני.טקסטים.משנה
                         case "י'": return "ט'";
                         case "י\"א": return "ז'";
                         case "י\"ב": return "ו'";
-                        case "י\"ג": return "י\"ז";
+                        case "י\"ג": return "י\"ג";
                         case "י\"ד": return "ט'";
                         case "ט\"ו": return "י'";
                         case "ט\"ז": return "ז'";
