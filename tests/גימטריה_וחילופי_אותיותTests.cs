@@ -173,6 +173,10 @@ namespace חישוב_תורני.Tests
             typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(את_בש, new object[] { EventArgs.Empty });
             Assert.Equal(חילוף, קלט("טקסט_כללי").Text);
             Assert.Equal(חישוב_גימטריה.רגיל(חילוף, false).ToString(), תווית("lblNumרגיל"));
+
+            // A substitutions panel that nobody listens to takes the double-click quietly.
+            var ללא_מאזין = new פקדים.גימטריה_וחילופים.חילופים().Controls.Find("txtאת_בש", true)[0];
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ללא_מאזין, new object[] { EventArgs.Empty });
         }
 
         [Fact]

@@ -81,6 +81,7 @@ namespace חישוב_תורני.Tests
             פקד<NumericUpDown>("numסוף_דילוג").Value = 5;
             פקד<NumericUpDown>("numהתחלת_דילוג").Value = 4;
             Assert.Empty(חפש("אמת", "cbxדילוג", "cbxתורה")[1]);
+            Assert.Equal("הגא", חישוב.חישוב_חילופים.דילוג("אבגדה", -2, "הגא"));
         }
 
         [Fact]

@@ -1502,9 +1502,9 @@ namespace חישוב_תורני.חישוב
             for (int i = 0; i < טקסט.Length; i++)
             {
                 tmp = "";
-                // j < Length is the only bound checked, so only a positive skip keeps j inside the
-                // text.
-                for (int j = i; (j < טקסט.Length) && (tmp.Length < מילה_סיום); j += דילוג_)
+                // j stays inside the text in both directions, so a negative skip reads backward
+                // from i.
+                for (int j = i; (j >= 0) && (j < טקסט.Length) && (tmp.Length < מילה_סיום); j += דילוג_)
                 {
                     tmp += טקסט[j];
                 }

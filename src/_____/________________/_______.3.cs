@@ -264,7 +264,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
 
         private void לחיצה_כפולה_על_תיבת_טקסט_Event(object sender, EventArgs e)
         {
-            לחיצה_כפולה_על_תיבת_טקסט(sender, e);
+            if (לחיצה_כפולה_על_תיבת_טקסט != null) לחיצה_כפולה_על_תיבת_טקסט(sender, e);
         }
 
         /// <summary>

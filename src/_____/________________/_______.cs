@@ -243,6 +243,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
         {
             var frmייצוא_לאקסל = new ייצוא_לאקסל(הסטורית_מספרים, הסטורית_אותיות);
             frmייצוא_לאקסל.ShowDialog();
+            frmייצוא_לאקסל.Dispose();
         }
 
         private void btnחלון_הסטוריה_Click(object sender, EventArgs e)

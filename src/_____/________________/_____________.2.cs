@@ -235,6 +235,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
             שונים _שונים = new שונים();
             // Modal: this call returns only after the window is closed.
             _שונים.ShowDialog();
+            _שונים.Dispose();
         }
     }
 }

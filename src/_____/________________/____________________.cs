@@ -171,6 +171,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                 // Runs on every confirmed dialog, including the placeholder branch.
                 מחלקת_בסיס.שמור();
             }
+            פקד.Dispose();
         }
 
         private void lblבחירה1_DoubleClick(object sender, EventArgs e)

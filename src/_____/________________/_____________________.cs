@@ -292,6 +292,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
             חלונות_מידע.חילופים p = new חלונות_מידע.חילופים();
             // Modal, so it blocks the UI thread until the window closes.
             p.ShowDialog();
+            p.Dispose();
         }
         #endregion
     }
