@@ -252,16 +252,16 @@ namespace חישוב_תורני.חישוב
         {
             int ret = 0;
 
-            foreach (char ch2 in טקסט)
+            foreach (char item in טקסט)
             {
-                if ('א' <= ch2 && ch2 <= 'ת')
+                if ('א' <= item && item <= 'ת')
                     if (גדול)
                     {
-                        ret += (int)Enum.Parse(typeof(משולש_גדול), ch2.ToString());
+                        ret += (int)Enum.Parse(typeof(משולש_גדול), item.ToString());
                     }
                     else
                     {
-                        ret += (int)Enum.Parse(typeof(משולש_רגיל), ch2.ToString());
+                        ret += (int)Enum.Parse(typeof(משולש_רגיל), item.ToString());
                     }
             }
             return ret;
@@ -311,16 +311,16 @@ namespace חישוב_תורני.חישוב
         {
             int ret = 0;
 
-            foreach (char ch2 in טקסט)
+            foreach (char item in טקסט)
             {
-                if ('א' <= ch2 && ch2 <= 'ת')
+                if ('א' <= item && item <= 'ת')
                     if (גדול)
                     {
-                        ret += (int)Enum.Parse(typeof(הכפלה_גדול), ch2.ToString());
+                        ret += (int)Enum.Parse(typeof(הכפלה_גדול), item.ToString());
                     }
                     else
                     {
-                        ret += (int)Enum.Parse(typeof(הכפלה_רגיל), ch2.ToString());
+                        ret += (int)Enum.Parse(typeof(הכפלה_רגיל), item.ToString());
                     }
             }
             return ret;
@@ -470,25 +470,25 @@ namespace חישוב_תורני.חישוב
 
             List<string> temp = טקסט.Split(תוספות_למחלקות.פיצול_טקסט, StringSplitOptions.RemoveEmptyEntries).ToList();
 
-            foreach (string כלליt in temp)
+            foreach (string מילה in temp)
             {
                 // Stops one short of Length so that i + 1 stays inside the word.
-                for (int i = 0; i < כלליt.Length - 1; i++)
+                for (int i = 0; i < מילה.Length - 1; i++)
                 {
-                    if ('א' <= כלליt[i] && כלליt[i] <= 'ת' && 'א' <= כלליt[i + 1] && כלליt[i + 1] <= 'ת')
+                    if ('א' <= מילה[i] && מילה[i] <= 'ת' && 'א' <= מילה[i + 1] && מילה[i + 1] <= 'ת')
                     {
                         int v1;
                         int v2;
 
                         if (גדול)
                         {
-                            v1 = (int)Enum.Parse(typeof(גדול), כלליt[i].ToString());
-                            v2 = (int)Enum.Parse(typeof(גדול), כלליt[i + 1].ToString());
+                            v1 = (int)Enum.Parse(typeof(גדול), מילה[i].ToString());
+                            v2 = (int)Enum.Parse(typeof(גדול), מילה[i + 1].ToString());
                         }
                         else
                         {
-                            v1 = (int)Enum.Parse(typeof(רגיל), כלליt[i].ToString());
-                            v2 = (int)Enum.Parse(typeof(רגיל), כלליt[i + 1].ToString());
+                            v1 = (int)Enum.Parse(typeof(רגיל), מילה[i].ToString());
+                            v2 = (int)Enum.Parse(typeof(רגיל), מילה[i + 1].ToString());
                         }
 
                         ret += System.Math.Abs(v1 - v2);

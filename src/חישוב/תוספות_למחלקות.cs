@@ -1497,9 +1497,9 @@ namespace חישוב_תורני.חישוב
         /// </summary>
         /// <param name="משנה">מסכת במשנה</param>
         /// <returns>טקסט</returns>
-        public static string ספר_תנך_לטקסט(משניות משנה)
+        public static string משנה_לטקסט(משניות משנה)
         {
-            // This overload is chosen by argument type; an unknown value gives an empty string.
+            // An unknown value gives an empty string.
             switch (משנה)
             {
                 case משניות.ברכות: return "ברכות";
@@ -1724,14 +1724,14 @@ namespace חישוב_תורני.חישוב
         {
             // There is one entry per גימטריה type, all false except רגיל. That is the same single
             // column הוספת_עמודות_גימטריה_וחילופים gives a visible width.
-            Dictionary<סוגי_גימטריה, bool> חזרה_1 = new Dictionary<סוגי_גימטריה, bool>();
+            Dictionary<סוגי_גימטריה, bool> חזרה = new Dictionary<סוגי_גימטריה, bool>();
 
             foreach (סוגי_גימטריה סוג in רשימת_סוגי_גימטריות())
-                חזרה_1.Add(סוג, false);
+                חזרה.Add(סוג, false);
 
-            חזרה_1[סוגי_גימטריה.רגיל] = true;
+            חזרה[סוגי_גימטריה.רגיל] = true;
 
-            return חזרה_1;
+            return חזרה;
         }
 
         /// <summary>
@@ -1742,14 +1742,14 @@ namespace חישוב_תורני.חישוב
         {
             // There is one entry per חילוף type, all false except לפני_פענח_רזא, the column given
             // a visible width in הוספת_עמודות_גימטריה_וחילופים.
-            Dictionary<סוגי_חילופים, bool> חזרה_1 = new Dictionary<סוגי_חילופים, bool>();
+            Dictionary<סוגי_חילופים, bool> חזרה = new Dictionary<סוגי_חילופים, bool>();
 
             foreach (סוגי_חילופים סוג in רשימת_סוגי_חילופים())
-                חזרה_1.Add(סוג, false);
+                חזרה.Add(סוג, false);
 
-            חזרה_1[סוגי_חילופים.לפני_פענח_רזא] = true;
+            חזרה[סוגי_חילופים.לפני_פענח_רזא] = true;
 
-            return חזרה_1;
+            return חזרה;
         }
     }
 }
