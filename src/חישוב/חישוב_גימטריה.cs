@@ -177,7 +177,7 @@ namespace חישוב_תורני.חישוב
             {
                 if (item != "")
                 {
-                    if ((item.ToList()).Exists(היא_אות))
+                    if (item.ToList().Exists(היא_אות))
                         ret++;
                 }
             }
@@ -227,7 +227,7 @@ namespace חישוב_תורני.חישוב
         /// </summary>
         public static int קטן_קטן(int מספר)
         {
-            if ((מספר <= 9))
+            if (מספר <= 9)
             {
                 return מספר;
             }
@@ -239,7 +239,7 @@ namespace חישוב_תורני.חישוב
                 {
                     ret += int.Parse(item.ToString());
                 }
-                if ((ret > 9))
+                if (ret > 9)
                 {
                     return קטן_קטן(ret);
                 }
@@ -290,7 +290,7 @@ namespace חישוב_תורני.חישוב
                     {
                         if ('א' <= item[j] && item[j] <= 'ת')
                         {
-                            if (!(גדול))
+                            if (!גדול)
                             {
                                 ret += (int)Enum.Parse(typeof(רגיל), item[j].ToString());
                             }
@@ -629,9 +629,7 @@ namespace חישוב_תורני.חישוב
         /// </summary>
         public static int מילוי_דמילוי(string טקסט, bool גדול, Dictionary<חוקי_מילוי, string> חוקים)
         {
-            string transformed = חישוב_חילופים.מילוי(טקסט, חוקים);
-
-            return מילוי(transformed, גדול, חוקים);
+            return מילוי(חישוב_חילופים.מילוי(טקסט, חוקים), גדול, חוקים);
         }
 
         /// <summary>
@@ -724,8 +722,7 @@ namespace חישוב_תורני.חישוב
         }
 
         /// <summary>
-        /// The table is chosen by the numeric value of שיטה: 0 picks the רבנו_חננאל table and any
-        /// other value picks רשי. Reordering שיטות_אט_בח therefore changes the result.
+        /// רבנו_חננאל picks the רבנו_חננאל table and any other value of שיטה picks רשי.
         /// </summary>
         public static int אט_בח(string טקסט, שיטות_אט_בח שיטה)
         {
@@ -734,7 +731,7 @@ namespace חישוב_תורני.חישוב
             foreach (char item in טקסט)
             {
                 if ('א' <= item && item <= 'ת')
-                    if (((int)שיטה) == 0)
+                    if (שיטה == שיטות_אט_בח.רבנו_חננאל)
                     {
                         ret += (int)Enum.Parse(typeof(אט_בח_רבנו_חננאל), item.ToString());
                     }

@@ -217,7 +217,7 @@ namespace חישוב_תורני.חישוב
             {
                 int ספרה = מספר % 10;
                 ספרות.Add(ספרה);
-                מספר = (מספר / 10);
+                מספר = מספר / 10;
             }
             while (מספר != 0);
 
@@ -283,7 +283,7 @@ namespace חישוב_תורני.חישוב
                 // Entries of 0 come from a zero digit, or from one taken up entirely by 400s or
                 // 1000s, and print nothing.
                 if (i > 0)
-                    s += (רגיל_ללא_סופיות)Enum.Parse(typeof(רגיל_ללא_סופיות), i.ToString());
+                    s += Enum.Parse(typeof(רגיל_ללא_סופיות), i.ToString());
                 else if (i == -1)
                     s += "'";
             }
@@ -329,7 +329,7 @@ namespace חישוב_תורני.חישוב
             if (ספרה == 1 || ספרה == 2 || ספרה == 3 || ספרה == 8)
                 return חוקים[ספרה].ToString();
             else
-                return ((ספרות)Enum.Parse(typeof(ספרות), ספרה.ToString())).ToString();
+                return Enum.Parse(typeof(ספרות), ספרה.ToString()).ToString();
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace חישוב_תורני.חישוב
                 if (ספרה == 1 || ספרה == 2 || ספרה == 3 || ספרה == 8)
                     מחרוזת += חוקים[ספרה] + " ";
                 else
-                    מחרוזת += ((ספרות)Enum.Parse(typeof(ספרות), ספרה.ToString())).ToString() + " ";
+                    מחרוזת += Enum.Parse(typeof(ספרות), ספרה.ToString()).ToString() + " ";
             }
 
             return מחרוזת;
@@ -1095,9 +1095,9 @@ namespace חישוב_תורני.חישוב
                 // Only the רגיל column is sized to its header; every other column gets width 0.
                 // This matches the single true entry in לחצני_גימטריות.
                 if (טקסט_לסוג_גימטריה(גימטריה) == סוגי_גימטריה.רגיל)
-                    טבלת_גימטריות.Columns.Add(גימטריה.ToString()).AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
+                    טבלת_גימטריות.Columns.Add(גימטריה).AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
                 else
-                    טבלת_גימטריות.Columns.Add(גימטריה.ToString()).Width = 0;
+                    טבלת_גימטריות.Columns.Add(גימטריה).Width = 0;
             }
 
             טבלת_חילופים.Columns.Add("טקסט").Width = 300;
@@ -1106,9 +1106,9 @@ namespace חישוב_תורני.חישוב
                 // For חילופים only לפני_פענח_רזא is sized to its header, matching the single true
                 // entry in לחצני_חילופים.
                 if (טקסט_לסוג_חילוף(חילוף) == סוגי_חילופים.לפני_פענח_רזא)
-                    טבלת_חילופים.Columns.Add(חילוף.ToString()).AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
+                    טבלת_חילופים.Columns.Add(חילוף).AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
                 else
-                    טבלת_חילופים.Columns.Add(חילוף.ToString()).Width = 0;
+                    טבלת_חילופים.Columns.Add(חילוף).Width = 0;
             }
         }
 
