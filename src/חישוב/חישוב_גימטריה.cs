@@ -369,7 +369,7 @@ namespace חישוב_תורני.חישוב
         public static int ניקוד(string טקסט)
         {
             bool ש = false;
-            bool q = false;
+            bool דגש = false;
             int ret = 0;
 
             foreach (char item in טקסט)
@@ -392,15 +392,15 @@ namespace חישוב_תורני.חישוב
                 }
                 if (item == 'ּ')
                 {
-                    q = true;
+                    דגש = true;
                 }
                 else
                 {
                     // Any character right after a dagesh clears the pending dagesh, so only the
                     // very next character is checked.
-                    if (q)
+                    if (דגש)
                     {
-                        q = false;
+                        דגש = false;
                         if (item == 'ו' || item == ' ')
                         {
                             ret += 10;
@@ -816,13 +816,13 @@ namespace חישוב_תורני.חישוב
         {
             int ret = 0;
 
-            var b = new מחלקות_בסיס.בסיס();
+            var מערכת = new מחלקות_בסיס.בסיס();
 
             // The settings file is loaded on every call, so rules saved between calls apply to the
             // next result. A batch over N kinds loads it N times.
-            b.טען("שמירה.sav", בסיס.סוג_קובץ_שמירה.ראשי);
+            מערכת.טען("שמירה.sav", בסיס.סוג_קובץ_שמירה.ראשי);
 
-            Dictionary<חוקי_מילוי, string> חוקים = b.קובץ_שמירה.הגדרות_מילוי;
+            Dictionary<חוקי_מילוי, string> חוקים = מערכת.קובץ_שמירה.הגדרות_מילוי;
 
             switch (סוג)
             {
