@@ -217,7 +217,7 @@ namespace חישוב_תורני.חישוב
             {
                 int ספרה = מספר % 10;
                 ספרות.Add(ספרה);
-                מספר = (מספר / 10);
+                מספר = מספר / 10;
             }
             while (מספר != 0);
 
@@ -283,7 +283,7 @@ namespace חישוב_תורני.חישוב
                 // Entries of 0 come from a zero digit, or from one taken up entirely by 400s or
                 // 1000s, and print nothing.
                 if (i > 0)
-                    s += (רגיל_ללא_סופיות)Enum.Parse(typeof(רגיל_ללא_סופיות), i.ToString());
+                    s += Enum.Parse(typeof(רגיל_ללא_סופיות), i.ToString());
                 else if (i == -1)
                     s += "'";
             }
@@ -329,7 +329,7 @@ namespace חישוב_תורני.חישוב
             if (ספרה == 1 || ספרה == 2 || ספרה == 3 || ספרה == 8)
                 return חוקים[ספרה].ToString();
             else
-                return ((ספרות)Enum.Parse(typeof(ספרות), ספרה.ToString())).ToString();
+                return Enum.Parse(typeof(ספרות), ספרה.ToString()).ToString();
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace חישוב_תורני.חישוב
                 if (ספרה == 1 || ספרה == 2 || ספרה == 3 || ספרה == 8)
                     מחרוזת += חוקים[ספרה] + " ";
                 else
-                    מחרוזת += ((ספרות)Enum.Parse(typeof(ספרות), ספרה.ToString())).ToString() + " ";
+                    מחרוזת += Enum.Parse(typeof(ספרות), ספרה.ToString()).ToString() + " ";
             }
 
             return מחרוזת;
@@ -1095,9 +1095,9 @@ namespace חישוב_תורני.חישוב
                 // Only the רגיל column is sized to its header; every other column gets width 0.
                 // This matches the single true entry in לחצני_גימטריות.
                 if (טקסט_לסוג_גימטריה(גימטריה) == סוגי_גימטריה.רגיל)
-                    טבלת_גימטריות.Columns.Add(גימטריה.ToString()).AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
+                    טבלת_גימטריות.Columns.Add(גימטריה).AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
                 else
-                    טבלת_גימטריות.Columns.Add(גימטריה.ToString()).Width = 0;
+                    טבלת_גימטריות.Columns.Add(גימטריה).Width = 0;
             }
 
             טבלת_חילופים.Columns.Add("טקסט").Width = 300;
@@ -1106,9 +1106,9 @@ namespace חישוב_תורני.חישוב
                 // For חילופים only לפני_פענח_רזא is sized to its header, matching the single true
                 // entry in לחצני_חילופים.
                 if (טקסט_לסוג_חילוף(חילוף) == סוגי_חילופים.לפני_פענח_רזא)
-                    טבלת_חילופים.Columns.Add(חילוף.ToString()).AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
+                    טבלת_חילופים.Columns.Add(חילוף).AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
                 else
-                    טבלת_חילופים.Columns.Add(חילוף.ToString()).Width = 0;
+                    טבלת_חילופים.Columns.Add(חילוף).Width = 0;
             }
         }
 
@@ -1497,9 +1497,9 @@ namespace חישוב_תורני.חישוב
         /// </summary>
         /// <param name="משנה">מסכת במשנה</param>
         /// <returns>טקסט</returns>
-        public static string ספר_תנך_לטקסט(משניות משנה)
+        public static string משנה_לטקסט(משניות משנה)
         {
-            // This overload is chosen by argument type; an unknown value gives an empty string.
+            // An unknown value gives an empty string.
             switch (משנה)
             {
                 case משניות.ברכות: return "ברכות";
@@ -1724,14 +1724,14 @@ namespace חישוב_תורני.חישוב
         {
             // There is one entry per גימטריה type, all false except רגיל. That is the same single
             // column הוספת_עמודות_גימטריה_וחילופים gives a visible width.
-            Dictionary<סוגי_גימטריה, bool> חזרה_1 = new Dictionary<סוגי_גימטריה, bool>();
+            Dictionary<סוגי_גימטריה, bool> חזרה = new Dictionary<סוגי_גימטריה, bool>();
 
             foreach (סוגי_גימטריה סוג in רשימת_סוגי_גימטריות())
-                חזרה_1.Add(סוג, false);
+                חזרה.Add(סוג, false);
 
-            חזרה_1[סוגי_גימטריה.רגיל] = true;
+            חזרה[סוגי_גימטריה.רגיל] = true;
 
-            return חזרה_1;
+            return חזרה;
         }
 
         /// <summary>
@@ -1742,14 +1742,14 @@ namespace חישוב_תורני.חישוב
         {
             // There is one entry per חילוף type, all false except לפני_פענח_רזא, the column given
             // a visible width in הוספת_עמודות_גימטריה_וחילופים.
-            Dictionary<סוגי_חילופים, bool> חזרה_1 = new Dictionary<סוגי_חילופים, bool>();
+            Dictionary<סוגי_חילופים, bool> חזרה = new Dictionary<סוגי_חילופים, bool>();
 
             foreach (סוגי_חילופים סוג in רשימת_סוגי_חילופים())
-                חזרה_1.Add(סוג, false);
+                חזרה.Add(סוג, false);
 
-            חזרה_1[סוגי_חילופים.לפני_פענח_רזא] = true;
+            חזרה[סוגי_חילופים.לפני_פענח_רזא] = true;
 
-            return חזרה_1;
+            return חזרה;
         }
     }
 }

@@ -177,7 +177,7 @@ namespace חישוב_תורני.חישוב
             {
                 if (item != "")
                 {
-                    if ((item.ToList()).Exists(היא_אות))
+                    if (item.ToList().Exists(היא_אות))
                         ret++;
                 }
             }
@@ -227,7 +227,7 @@ namespace חישוב_תורני.חישוב
         /// </summary>
         public static int קטן_קטן(int מספר)
         {
-            if ((מספר <= 9))
+            if (מספר <= 9)
             {
                 return מספר;
             }
@@ -239,7 +239,7 @@ namespace חישוב_תורני.חישוב
                 {
                     ret += int.Parse(item.ToString());
                 }
-                if ((ret > 9))
+                if (ret > 9)
                 {
                     return קטן_קטן(ret);
                 }
@@ -252,16 +252,16 @@ namespace חישוב_תורני.חישוב
         {
             int ret = 0;
 
-            foreach (char ch2 in טקסט)
+            foreach (char item in טקסט)
             {
-                if ('א' <= ch2 && ch2 <= 'ת')
+                if ('א' <= item && item <= 'ת')
                     if (גדול)
                     {
-                        ret += (int)Enum.Parse(typeof(משולש_גדול), ch2.ToString());
+                        ret += (int)Enum.Parse(typeof(משולש_גדול), item.ToString());
                     }
                     else
                     {
-                        ret += (int)Enum.Parse(typeof(משולש_רגיל), ch2.ToString());
+                        ret += (int)Enum.Parse(typeof(משולש_רגיל), item.ToString());
                     }
             }
             return ret;
@@ -290,7 +290,7 @@ namespace חישוב_תורני.חישוב
                     {
                         if ('א' <= item[j] && item[j] <= 'ת')
                         {
-                            if (!(גדול))
+                            if (!גדול)
                             {
                                 ret += (int)Enum.Parse(typeof(רגיל), item[j].ToString());
                             }
@@ -311,16 +311,16 @@ namespace חישוב_תורני.חישוב
         {
             int ret = 0;
 
-            foreach (char ch2 in טקסט)
+            foreach (char item in טקסט)
             {
-                if ('א' <= ch2 && ch2 <= 'ת')
+                if ('א' <= item && item <= 'ת')
                     if (גדול)
                     {
-                        ret += (int)Enum.Parse(typeof(הכפלה_גדול), ch2.ToString());
+                        ret += (int)Enum.Parse(typeof(הכפלה_גדול), item.ToString());
                     }
                     else
                     {
-                        ret += (int)Enum.Parse(typeof(הכפלה_רגיל), ch2.ToString());
+                        ret += (int)Enum.Parse(typeof(הכפלה_רגיל), item.ToString());
                     }
             }
             return ret;
@@ -369,7 +369,7 @@ namespace חישוב_תורני.חישוב
         public static int ניקוד(string טקסט)
         {
             bool ש = false;
-            bool q = false;
+            bool דגש = false;
             int ret = 0;
 
             foreach (char item in טקסט)
@@ -392,15 +392,15 @@ namespace חישוב_תורני.חישוב
                 }
                 if (item == 'ּ')
                 {
-                    q = true;
+                    דגש = true;
                 }
                 else
                 {
                     // Any character right after a dagesh clears the pending dagesh, so only the
                     // very next character is checked.
-                    if (q)
+                    if (דגש)
                     {
-                        q = false;
+                        דגש = false;
                         if (item == 'ו' || item == ' ')
                         {
                             ret += 10;
@@ -470,25 +470,25 @@ namespace חישוב_תורני.חישוב
 
             List<string> temp = טקסט.Split(תוספות_למחלקות.פיצול_טקסט, StringSplitOptions.RemoveEmptyEntries).ToList();
 
-            foreach (string כלליt in temp)
+            foreach (string מילה in temp)
             {
                 // Stops one short of Length so that i + 1 stays inside the word.
-                for (int i = 0; i < כלליt.Length - 1; i++)
+                for (int i = 0; i < מילה.Length - 1; i++)
                 {
-                    if ('א' <= כלליt[i] && כלליt[i] <= 'ת' && 'א' <= כלליt[i + 1] && כלליt[i + 1] <= 'ת')
+                    if ('א' <= מילה[i] && מילה[i] <= 'ת' && 'א' <= מילה[i + 1] && מילה[i + 1] <= 'ת')
                     {
                         int v1;
                         int v2;
 
                         if (גדול)
                         {
-                            v1 = (int)Enum.Parse(typeof(גדול), כלליt[i].ToString());
-                            v2 = (int)Enum.Parse(typeof(גדול), כלליt[i + 1].ToString());
+                            v1 = (int)Enum.Parse(typeof(גדול), מילה[i].ToString());
+                            v2 = (int)Enum.Parse(typeof(גדול), מילה[i + 1].ToString());
                         }
                         else
                         {
-                            v1 = (int)Enum.Parse(typeof(רגיל), כלליt[i].ToString());
-                            v2 = (int)Enum.Parse(typeof(רגיל), כלליt[i + 1].ToString());
+                            v1 = (int)Enum.Parse(typeof(רגיל), מילה[i].ToString());
+                            v2 = (int)Enum.Parse(typeof(רגיל), מילה[i + 1].ToString());
                         }
 
                         ret += System.Math.Abs(v1 - v2);
@@ -629,9 +629,7 @@ namespace חישוב_תורני.חישוב
         /// </summary>
         public static int מילוי_דמילוי(string טקסט, bool גדול, Dictionary<חוקי_מילוי, string> חוקים)
         {
-            string transformed = חישוב_חילופים.מילוי(טקסט, חוקים);
-
-            return מילוי(transformed, גדול, חוקים);
+            return מילוי(חישוב_חילופים.מילוי(טקסט, חוקים), גדול, חוקים);
         }
 
         /// <summary>
@@ -724,8 +722,7 @@ namespace חישוב_תורני.חישוב
         }
 
         /// <summary>
-        /// The table is chosen by the numeric value of שיטה: 0 picks the רבנו_חננאל table and any
-        /// other value picks רשי. Reordering שיטות_אט_בח therefore changes the result.
+        /// רבנו_חננאל picks the רבנו_חננאל table and any other value of שיטה picks רשי.
         /// </summary>
         public static int אט_בח(string טקסט, שיטות_אט_בח שיטה)
         {
@@ -734,7 +731,7 @@ namespace חישוב_תורני.חישוב
             foreach (char item in טקסט)
             {
                 if ('א' <= item && item <= 'ת')
-                    if (((int)שיטה) == 0)
+                    if (שיטה == שיטות_אט_בח.רבנו_חננאל)
                     {
                         ret += (int)Enum.Parse(typeof(אט_בח_רבנו_חננאל), item.ToString());
                     }
@@ -819,13 +816,13 @@ namespace חישוב_תורני.חישוב
         {
             int ret = 0;
 
-            var b = new מחלקות_בסיס.בסיס();
+            var מערכת = new מחלקות_בסיס.בסיס();
 
             // The settings file is loaded on every call, so rules saved between calls apply to the
             // next result. A batch over N kinds loads it N times.
-            b.טען("שמירה.sav", בסיס.סוג_קובץ_שמירה.ראשי);
+            מערכת.טען("שמירה.sav", בסיס.סוג_קובץ_שמירה.ראשי);
 
-            Dictionary<חוקי_מילוי, string> חוקים = b.קובץ_שמירה.הגדרות_מילוי;
+            Dictionary<חוקי_מילוי, string> חוקים = מערכת.קובץ_שמירה.הגדרות_מילוי;
 
             switch (סוג)
             {
