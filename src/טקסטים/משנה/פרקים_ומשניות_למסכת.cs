@@ -6,7 +6,7 @@ namespace חישוב_תורני.טקסטים.משנה
     /// Static lookup tables for tractate chapter counts and chapter paragraph counts. Every count
     /// is returned as a Hebrew-numeral string, not an int. A miss returns "" instead of throwing.
     /// The strings that פרקים_למסכת returns are spelled the same way as the chapter keys of
-    /// פסוקים_לפרק, so a chapter label can be passed from one to the other unchanged.
+    /// משניות_לפרק, so a chapter label can be passed from one to the other unchanged.
     /// </summary>
     class פרקים_ומשניות_למסכת
     {
@@ -16,11 +16,11 @@ namespace חישוב_תורני.טקסטים.משנה
         /// integer cast to the enum outside its defined members, reaches the final return and
         /// yields "".
         /// </summary>
-        public static string פרקים_למסכת(ספרים.משניות משנה)
+        public static string פרקים_למסכת(ספרים.משניות מסכת)
         {
             // There is no default label. Each case returns directly, so the order of the cases has
             // no effect on the result.
-            switch(משנה)
+            switch(מסכת)
             {
                 // Spelling rule for every string in this file: a one-letter numeral is followed by
                 // an ASCII apostrophe ('), and a two-letter numeral has an ASCII double quote (")
@@ -102,12 +102,12 @@ namespace חישוב_תורני.טקסטים.משנה
         /// spelled exactly like the chapter labels below, for example "א'" or "י\"א". For example,
         /// ברכות with "ב'" gives "ח'" (8), and תרומות with "ד'" gives "י\"ג" (10 + 3 = 13).
         /// </summary>
-        public static string פסוקים_לפרק(ספרים.משניות משנה, string perek)
+        public static string משניות_לפרק(ספרים.משניות מסכת, string perek)
         {
             // The outer switch selects the tractate and the inner switch selects the chapter. A
             // chapter beyond the tractate's range, such as "י'" for ברכות, matches no inner case,
             // breaks out, and yields "".
-            switch (משנה)
+            switch (מסכת)
             {
                 // Each tractate's inner switch should list exactly the chapters from א' up to the
                 // count that פרקים_למסכת returns for it. If a chapter is added to or removed from
