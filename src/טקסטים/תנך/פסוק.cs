@@ -69,7 +69,6 @@ namespace חישוב_תורני.טקסטים.תנך
         {
             // Input that the check treats as short is returned unchanged.
             if (האם_המקור_קצר(מקור_ארוך)) { return מקור_ארוך; }
-            if (האם_המקור_קצר(מקור_ארוך)) { return מקור_ארוך; }
             // The input must contain a ':' followed later by a ','. If either is missing, IndexOf
             // returns -1 and Substring throws ArgumentOutOfRangeException. The labels "ספר ",
             // "פרק " and "פסוק " of the long form are dropped.
@@ -126,8 +125,7 @@ namespace חישוב_תורני.טקסטים.תנך
             פסוק פסוק_חדש = פסוק_מקורי;
             // The verse letters are converted to a number, incremented and converted back, so the
             // string form stays in the same letter notation the lookup keys use.
-            string פסוק = ספרים.מספר_לאותיות(ספרים.אותיות_למספר(פסוק_חדש.פסוק_) + 1);
-            פסוק_חדש.פסוק_ = פסוק;
+            פסוק_חדש.פסוק_ = ספרים.מספר_לאותיות(ספרים.אותיות_למספר(פסוק_חדש.פסוק_) + 1);
             פסוק_חדש.טקסט = פסוקים.פסוק(פסוק_חדש.ספר, פסוק_חדש.פרק, פסוק_חדש.פסוק_);
             // The source is always rebuilt in short form here, even if the original verse carried
             // the long form from יבא_פסוק.
@@ -152,7 +150,7 @@ namespace חישוב_תורני.טקסטים.תנך
             if (פסוק_מקורי.ספר == ספרים.תנך.דברי_הימים_ב) { return new פסוק() { פסוק_ = "ריק" }; }
             // Moving to the next book adds one to the enum value. This depends on ספרים.תנך
             // declaring the books in reading order with consecutive values.
-            ספרים.תנך פסוק_ספר = (ספרים.תנך)(int)(פסוק_מקורי.ספר + 1);
+            ספרים.תנך פסוק_ספר = פסוק_מקורי.ספר + 1;
             פסוק_חדש.פסוק_ = "א'";
             פסוק_חדש.פרק = "א'";
             פסוק_חדש.ספר = פסוק_ספר;
