@@ -21,25 +21,18 @@ namespace חישוב_תורני
         #region אירועי חלון
         public חלון_ראשי()
         {
-            // The base object is built and its save file loaded before InitializeComponent. This
-            // means the choice dialog appears before the main window's controls exist, and every
-            // control's אתחול receives already-loaded data.
             מחלקת_בסיס = new בסיס();
             חיפוש_קבצי_שמירה();
             InitializeComponent();
             גימטריה_וחילופי_אותיות1.אתחול(מחלקת_בסיס);
-            // Set after InitializeComponent so it holds the designer size rather than the
-            // designer's (0,0).
             כותרת1.גודל_חלון_מקורי = Size;
             כותרת1.איפוס_גודל_חלון += כותרת1_איפוס_גודל_חלון;
             כותרת1.מקם_באמצע_המסך += כותרת1_מקם_באמצע_המסך;
             בקיאות1.אתחול(מחלקת_בסיס);
             חיפוש_ממצאים1.אתחול(מחלקת_בסיס);
-            // All three table double-clicks are forwarded to the gematria control.
             חיפוש_ממצאים1.לחיצה_כפולה_על_טבלת_גימטריה += חיפוש_ממצאים_ובקיאות1_לחיצה_כפולה;
             חיפוש_ממצאים1.לחיצה_כפולה_על_טבלת_דילוג += חיפוש_ממצאים_ובקיאות1_לחיצה_כפולה;
             חיפוש_ממצאים1.לחיצה_כפולה_על_טבלת_תיבות += חיפוש_ממצאים_ובקיאות1_לחיצה_כפולה;
-            // Reopens the tab stored in the loaded save file, so this must follow the load.
             tabראשי.SelectedIndex = מחלקת_בסיס.קובץ_שמירה.הגדרות_תצוגה.ראשי;
         }
 
@@ -56,7 +49,6 @@ namespace חישוב_תורני
             FileInfo[] קבצים = הנחיית_תקייה.GetFiles();
             foreach (FileInfo קובץ in קבצים)
             {
-                // EndsWith here is case-sensitive, so a name ending in ".SAV" is not listed.
                 if (קובץ.Name.EndsWith(".sav"))
                 {
                     שמות_קבצי_שמירה.Add(קובץ.Name);
@@ -65,7 +57,6 @@ namespace חישוב_תורני
             #endregion
 
             #region בחירת קובץ לטעינה
-            // A cancelled choice falls back to the default name, as when no file exists.
             if (שמות_קבצי_שמירה.Count > 1)
             {
                 בחירת_שמירה חלון_בחירת_שמירה = new בחירת_שמירה(שמות_קבצי_שמירה);
@@ -93,7 +84,6 @@ namespace חישוב_תורני
 
         private void כותרת1_מקם_באמצע_המסך(object sender, EventArgs e)
         {
-            // Centres on the primary screen, whichever screen the window is on.
             Location = new Point((Screen.PrimaryScreen.Bounds.Size.Width / 2) - (Size.Width / 2), (Screen.PrimaryScreen.Bounds.Size.Height / 2) - (Size.Height / 2));
         }
 

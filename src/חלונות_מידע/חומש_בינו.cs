@@ -6,61 +6,21 @@ namespace חישוב_תורני
     {
         public partial class חומש_בינו : Form
         {
-            /// <summary>
-            /// Builds the window, loads the three articles and centres them. The order inside
-            /// matters: create the controls, then fill them, then align them. Any step that changes
-            /// a box's text must come before the alignment calls.
-            /// </summary>
             public חומש_בינו()
             {
-                // Designer-generated setup that creates the tabs, boxes and labels. Before this
-                // call every control field is null, and touching one throws a
-                // NullReferenceException.
                 InitializeComponent();
-                // TextShow needs the three RichTextBox fields, which exist only after
-                // InitializeComponent. It also has to run before the alignment calls below,
-                // because they format whatever text is in the boxes at that point.
                 TextShow();
-                // SelectAll runs only after TextShow has filled the box, so the selection spans
-                // every paragraph of the loaded article. If the calls were swapped, the selection
-                // would cover an empty box and the article would keep its default alignment.
                 rtxtבינו.SelectAll();
-                // SelectionAlignment formats the paragraphs the selection spans at the moment of
-                // the call. Each "\n" in the article starts its own paragraph, so every paragraph
-                // is centred on its own line. Text assigned to this box later is not covered by
-                // this call, so the alignment would have to be set again.
                 rtxtבינו.SelectionAlignment = HorizontalAlignment.Center;
-                // Same select-then-align step as above, for the second box. It has to come after
-                // TextShow for the same reason.
                 rtxtפרשיות.SelectAll();
-                // Centring does not depend on the right-to-left setting the form passes to the
-                // box. Hebrew lines keep their direction and only move to the middle.
                 rtxtפרשיות.SelectionAlignment = HorizontalAlignment.Center;
-                // Same step for the third box. Each box keeps its own selection, so all three need
-                // their own SelectAll before they are aligned.
                 rtxtמספר_הפסוק.SelectAll();
-                // Last of the three alignments. If another tab or box is added, it needs this same
-                // pair of calls after its text is loaded.
                 rtxtמספר_הפסוק.SelectionAlignment = HorizontalAlignment.Center;
             }
 
-            /// <summary>
-            /// Puts the fixed article text into the three read-only boxes. Assigning Text replaces
-            /// any earlier content and formatting, so the alignment set in the constructor holds
-            /// only if this runs first. It takes no input, so it always shows the same three texts.
-            /// It is called once, from the constructor.
-            /// </summary>
             private void TextShow()
             {
                 #region בינו שנות דור ודור אסתכל באורייתא וברא עלמא
-                // The first tab's article, built as one string. Each "\n" is a paragraph break,
-                // and "\n\n" leaves an empty paragraph as spacing. The ASCII double quote doubles
-                // as the Hebrew abbreviation mark inside words, so each one must be escaped as \"
-                // or the literal ends early. The article's own arithmetic is consistent: 6000 / 50
-                // = 120 and 6000 − 120 = 5880, then 5880 + 8 = 5888. It also lists two per-book
-                // splits. The first is 1533 + 1210 + 859 + 1288 + 956 = 5846, and the second is
-                // 1534 + 1209 + 859 + 1288 + 955 = 5845. 5888 − 5845 = 43 and 6000 − 5845 = 155,
-                // so editing any one figure puts it out of step with the totals it states.
                 rtxtבינו.Text = "חומש 'בִּינוּ שְׁנוֹת דּוֹר וָדוֹר'\n" +
                     "6000 פְּסוּקִים בַּתּוֹרָה כְּנֶגֶד שֵׁשֶׁת אֲלָפִים שָׁנָה שֶׁהָעוֹלָם קַיָּם.\n" + 
                     "[מאמר זה נכתב בסיוע הרה\"ג ר' ב. אלון שליט\"א שכתב בתשנ\"ט - תשס\"ד חומש 'בינו שנות דור ודור' אסתכל באורייתא וברא עלמא, עם פירוש אלון תפארת. ובסיוע הרה\"ג ר' משה ברגר שליט\"א ממונטריאול שכתב מאמר בענין הזה בספרו 'מטבע של משה'. ובסיוע הרה\"ג ר' חיים רוזן שליט\"א מחבר ספר 'תורה מן השמים'. מקורות ההיסטוריה מ'סדר הדורות' ועוד].\n" + 
@@ -81,11 +41,6 @@ namespace חישוב_תורני
 
                 #endregion
                 #region פרשיות פתוחות וסתומות. מדרש
-                // The second tab's article, loaded the same way as the first: plain Text, so every
-                // paragraph takes the box's font and the centring applied in the constructor. Its
-                // counts are related: 379 closed plus 290 open gives 669 sections, and the book
-                // subtotal it cites is 128 closed plus 34 open. A change to one number should be
-                // checked against the others it mentions.
                 rtxtפרשיות.Text = "פַּרְשִׁיּוֹת פְּתוּחוֹת וּסְתוּמוֹת.\n" + 
                     "הַקְדָּמָה \n" + 
                     "מָצִינוּ בַּמִּדְרָשׁ (במדב\"ר יד, כ) הַפְסָקוֹת הָיוּ מְשַׁמְּשׁוֹת לִתֵּן רֶוַּח לְמֹשֶה לְהִתְבּוֹנֵן בֵּין פָּרָשָׁה לְפָרָשָׁה וּבֵין עִנְיָן לְעִנְיָן. וְכֵן מוּבָא בְּסֵפֶר 'חֶסֶד לְאַבְרָהָם' (מעין ב' נהר י\"ד) בַּתּוֹרָה יֵשׁ פַּרְשִׁיּוֹת, וּבְכָל פָּרָשָׁה יֵשׁ רוּחָנִיּוּת מְקֻבֶּצֶת מֵחֲלָקִים רַבִּים מְקֻבָּצִים, כְּמוֹ הַפְּסוּקִים שֶׁקִּבּוּצָם יַעֲשׂוּ פָּרָשָׁה אֶחָד, וְכֵן קִבּוּץ הַתֵּבוֹת נַעֲשָׂה פָּסוּק אֶחָד, וְקִבּוּץ הָאוֹתִיּוֹת נַעֲשָׂה תֵּבָה אַחַת, וְאִם כֵּן נִמְצָא לְפִי זֶה כִּי הָאוֹתִיּוֹת הֵם עֲנָפִים דַּקִּים, וְחוּטֵי שַׁלְהֶבְיוֹת הַמִּתְפַּשְּׁטִים מִן הַתֵּבָה שֶׁהִיא רוּחָנִיּוּת, וְהַתֵּבָה הִיא עָנָף הַגָּדוֹל שֶׁמִּמֶּנּוּ יַשְׁקוּ כָּל הָעֲנָפִים הַדַּקִּים, וְהָאוֹתִיּוֹת יוֹנְקִים מִן הַתֵּבָה, וְהַתֵּבָה יוֹנֵק מִן הַפָּסוּק, וְהַפָּסוּק יוֹנֵק מִן הַפָּרָשָׁה, וְהַפַּרְשִׁיּוֹת יוֹנְקִים מֵעֶצֶם הַתּוֹרָה. \n" + 
@@ -103,13 +58,6 @@ namespace חישוב_תורני
                     "מָצִינוּ בַּמִּדְרָשׁ (קה\"ר ה, כ) תָּנֵי בְּשֵׁם רַבִּי מֵאִיר כְּשֶׁאָדָם בָּא לָעוֹלָם יָדָיו הֵן קְפוּצוֹת [סְתוּמוֹת], כְּלוֹמַר כָּל הָעוֹלָם כֻּלּוֹ שֶׁלִּי הוּא אֲנִי נוֹחֲלוֹ, וּכְשֶׁהוּא נִפְטָר מִן הָעוֹלָם יָדָיו הֵן פְּשׁוּטוֹת [פְּתוּחוֹת], כְּלוֹמַר לֹא נָחַלְתִּי מִן הָעוֹלָם הַזֶּה כְּלוּם. נִרְאֶה לְבָאֵר עַל פִּי דְּבָרֵינוּ כְּמוֹ שֶׁפַּרְשִׁיּוֹת סְתוּמוֹת הֵן בְּחִינַת יְסוֹד שֶׁבּוֹ סוֹד וְהַכֹּל סָתוּם, כָּךְ בַּלֵּדָה הַיָּדַיִם סְתוּמוֹת וַעֲדַיִן לֹא יוֹדְעִים מַה נּוֹלַד עַד שֶׁיִּגְדַּל וְכוּ'. וּכְמוֹ שֶׁפַּרְשִׁיּוֹת פְּתוּחוֹת מְסַמְּלוֹת אֶת הַמַּלְכוּת שֶׁשָּׁם הַכֹּל מְגֻלֶּה, כָּךְ אָדָם נִפְטָר מִן הָעוֹלָם בְּיָדַיִם פְּתוּחוֹת, כִּי כְבָר יוֹדְעִים מִי הָיָה וְכוּ'.";
                 #endregion
                 #region מספר הפסוק בגימטריא
-                // The third tab's article. Each entry has a heading paragraph with a quoted
-                // phrase, its verse number, "=" and a word. Most headings are followed by a
-                // paragraph of explanation, but some, like the 156/305/417 group, share one
-                // explanation that follows them. The numbers are plain text and nothing here
-                // parses or checks them, so the heading and its explanation must be kept in
-                // agreement by hand. Quotes inside the text are escaped as \" for the same reason
-                // as in the first tab.
                 rtxtמספר_הפסוק.Text = "מִסְפַּר הַפָּסוּק בַּתּוֹרָה, כְּגִימַטְרִיָּא.\n" + 
                     "\"יְהִי מְאֹרֹת\" 14 = דָּוִ\"ד.\n" + 
                     "הַכָּתוּב (בראשית א, יד) \"יְהִי מְאֹרֹת\" בְּגִימַטְרִיָּא עֲטָרָה שֶׁבַּיְסוֹד שֶׁמְּחַבֶּרֶת בֵּין חַמָּה לִלְבָנָה. וְכֵן הַפָּסוּק הַזֶּה הוּא הַפָּסוּק הַ14 מִתְּחִלַּת הַתּוֹרָה כְּמִנְיַן דָּוִ\"ד, שהרי דוד הוא סמל למאור הקטן שהוא בחינת נקבה שנמשלה ללבנה שמקבלת מהחמה שמסמלת את הזכר המשפיע. והפסוק מופיע במספר דו\"ד דוקא לרמז שדוד הוא עיקר המאורות, כפי שבארנו במאמר 'חשמל צדיק' את הענין של \"נקבה תסובב גבר\" לעתיד לבא כשתגדל מעלת הנקבה על הזכר, ותגדל מעלת משיח בן דוד על משיח בן יוסף וכו'.\n" + 
