@@ -165,24 +165,24 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
 
             // The returned dictionary must hold every key read below, or the indexer throws
             // KeyNotFoundException before the remaining labels and colours are updated.
-            var dic_timi_timink = חישוב_גימטריה.חשב_חיבורים(טקסט);
-            lblNumרגיל_ומשולש.Text = dic_timi_timink[סוגי_גימטריה.רגיל_ומשולש].ToString();
-            lblNumרגיל_ריבוע_משולש.Text = dic_timi_timink[סוגי_גימטריה.רגיל_ריבוע_משולש].ToString();
-            lblNumרגיל_ומסתתר.Text = dic_timi_timink[סוגי_גימטריה.רגיל_ומסתתר].ToString();
-            lblNumרגיל_ומילוי.Text = dic_timi_timink[סוגי_גימטריה.רגיל_ומילוי].ToString();
-            lblNumלפני_פר_ואחרי.Text = dic_timi_timink[סוגי_גימטריה.לפני_פענח_רזא_ואחרי].ToString();
-            lblNumרגיל_לפני_פר_אחרי.Text = dic_timi_timink[סוגי_גימטריה.רגיל_לפני_פענח_רזא_ואחרי].ToString();
-            lblNumרגיל_לפני_ספ_אחרי.Text = dic_timi_timink[סוגי_גימטריה.רגיל_לפני_ספר_הפליאה_ואחרי].ToString();
-            lblNumרגיל_לפני_באח_אחרי.Text = dic_timi_timink[סוגי_גימטריה.רגיל_לפני_בן_איש_חי_ואחרי].ToString();
-            lblNumרגיל_ואת_בש.Text = dic_timi_timink[סוגי_גימטריה.רגיל_ואת_בש].ToString();
-            lblNumרגיל_ואיק_בכר.Text = dic_timi_timink[סוגי_גימטריה.רגיל_ואיק_בכר].ToString();
-            lblNumאיק_בכר_פחות_רגיל.Text = dic_timi_timink[סוגי_גימטריה.איק_בכר_פחות_רגיל].ToString();
-            lblNumמשולש_פחות_רגיל.Text = dic_timi_timink[סוגי_גימטריה.משולש_פחות_רגיל].ToString();
-            lblNumריבוע_פחות_רגיל.Text = dic_timi_timink[סוגי_גימטריה.ריבוע_פחות_רגיל].ToString();
-            lblNumאחרי_פחות_רגיל.Text = dic_timi_timink[סוגי_גימטריה.אחרי_פחות_רגיל].ToString();
-            lblNumהפרש_משולש_וריבוע.Text = dic_timi_timink[סוגי_גימטריה.הפרש_משולש_וריבוע].ToString();
-            lblNumראשי_תיבות_וסופי_תיבות.Text = dic_timi_timink[סוגי_גימטריה.ראשי_תיבות_וסופי_תיבות].ToString();
-            lblNumפנים_מילה.Text = dic_timi_timink[סוגי_גימטריה.פנים_מילה].ToString();
+            var מספרים = חישוב_גימטריה.חשב_חיבורים(טקסט);
+            lblNumרגיל_ומשולש.Text = מספרים[סוגי_גימטריה.רגיל_ומשולש].ToString();
+            lblNumרגיל_ריבוע_משולש.Text = מספרים[סוגי_גימטריה.רגיל_ריבוע_משולש].ToString();
+            lblNumרגיל_ומסתתר.Text = מספרים[סוגי_גימטריה.רגיל_ומסתתר].ToString();
+            lblNumרגיל_ומילוי.Text = מספרים[סוגי_גימטריה.רגיל_ומילוי].ToString();
+            lblNumלפני_פר_ואחרי.Text = מספרים[סוגי_גימטריה.לפני_פענח_רזא_ואחרי].ToString();
+            lblNumרגיל_לפני_פר_אחרי.Text = מספרים[סוגי_גימטריה.רגיל_לפני_פענח_רזא_ואחרי].ToString();
+            lblNumרגיל_לפני_ספ_אחרי.Text = מספרים[סוגי_גימטריה.רגיל_לפני_ספר_הפליאה_ואחרי].ToString();
+            lblNumרגיל_לפני_באח_אחרי.Text = מספרים[סוגי_גימטריה.רגיל_לפני_בן_איש_חי_ואחרי].ToString();
+            lblNumרגיל_ואת_בש.Text = מספרים[סוגי_גימטריה.רגיל_ואת_בש].ToString();
+            lblNumרגיל_ואיק_בכר.Text = מספרים[סוגי_גימטריה.רגיל_ואיק_בכר].ToString();
+            lblNumאיק_בכר_פחות_רגיל.Text = מספרים[סוגי_גימטריה.איק_בכר_פחות_רגיל].ToString();
+            lblNumמשולש_פחות_רגיל.Text = מספרים[סוגי_גימטריה.משולש_פחות_רגיל].ToString();
+            lblNumריבוע_פחות_רגיל.Text = מספרים[סוגי_גימטריה.ריבוע_פחות_רגיל].ToString();
+            lblNumאחרי_פחות_רגיל.Text = מספרים[סוגי_גימטריה.אחרי_פחות_רגיל].ToString();
+            lblNumהפרש_משולש_וריבוע.Text = מספרים[סוגי_גימטריה.הפרש_משולש_וריבוע].ToString();
+            lblNumראשי_תיבות_וסופי_תיבות.Text = מספרים[סוגי_גימטריה.ראשי_תיבות_וסופי_תיבות].ToString();
+            lblNumפנים_מילה.Text = מספרים[סוגי_גימטריה.פנים_מילה].ToString();
 
             // Highlighting runs after all numbers are written. It uses the colour settings as they
             // are at this call.
@@ -384,24 +384,24 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                         break;
                 }
 
-                int sum = 0; bool isPlunimChange;
+                int sum = 0; bool עם_ישר_והפוך;
 
                 for (int i = 0; i < רשימת_חיבור.Count; i++)
                 {
                     string s = רשימת_חיבור[i];
                     // A token's operator is the first character of the token before it; the first
                     // token is added. An empty string token makes [0] throw.
-                    char c_next = '+';
+                    char פעולה = '+';
                     if (i - 1 >= 0)
-                        c_next = רשימת_חיבור[i - 1][0];
+                        פעולה = רשימת_חיבור[i - 1][0];
 
-                    int timit;
-                    bool isMiukam = int.TryParse(s, out timit);
+                    int מספר;
+                    bool הוא_מספר = int.TryParse(s, out מספר);
 
                     // The " ישר והפוך" suffix is stripped so the rest can be looked up as a type.
                     // That type's value is then passed through ישר_והפוך before its operator acts.
-                    isPlunimChange = s.Contains("ישר והפוך");
-                    if (isPlunimChange)
+                    עם_ישר_והפוך = s.Contains("ישר והפוך");
+                    if (עם_ישר_והפוך)
                     {
                         s = s.Replace(" ישר והפוך", "");
                     }
@@ -429,22 +429,22 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                     // left to right with no precedence. For example, a sum of 12 with a number 3
                     // under ':' becomes 4. A sum of 7 with 2 under ':' becomes 3, because integer
                     // division truncates. A divisor of 0 throws, and the label shows "0".
-                    if (isMiukam)
+                    if (הוא_מספר)
                     {
-                        char operation = c_next;
+                        char operation = פעולה;
                         switch (operation)
                         {
                             case '+':
-                                sum += timit;
+                                sum += מספר;
                                 continue;
                             case '-':
-                                sum -= timit;
+                                sum -= מספר;
                                 continue;
                             case 'X':
-                                sum *= timit;
+                                sum *= מספר;
                                 continue;
                             case ':':
-                                sum /= timit;
+                                sum /= מספר;
                                 continue;
                             default:
                                 סוג_הגימטריה = תוספות_למחלקות.טקסט_לסוג_גימטריה(s);
@@ -453,17 +453,17 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                     }
                     // A type token's value acts on sum by its operator, as a number does. A ',' or
                     // any unlisted operator adds nothing.
-                    int timi = חישוב_גימטריה.חישוב_בודדים(סוג_הגימטריה, טקסט);
-                    if (isPlunimChange)
-                        timi = חישוב_גימטריה.ישר_והפוך(timi);
+                    int ערך_גימטריה = חישוב_גימטריה.חישוב_בודדים(סוג_הגימטריה, טקסט);
+                    if (עם_ישר_והפוך)
+                        ערך_גימטריה = חישוב_גימטריה.ישר_והפוך(ערך_גימטריה);
                     {
-                        char c = c_next;
+                        char c = פעולה;
                         switch (c)
                         {
-                            case '+': sum += timi; break;
-                            case '-': sum -= timi; break;
-                            case 'X': sum *= timi; break;
-                            case ':': sum /= timi; break; ;
+                            case '+': sum += ערך_גימטריה; break;
+                            case '-': sum -= ערך_גימטריה; break;
+                            case 'X': sum *= ערך_גימטריה; break;
+                            case ':': sum /= ערך_גימטריה; break; ;
                             case ',': break;
                             default: break;
                         }

@@ -289,10 +289,10 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
         }
         private void linkחילופי_אותיות_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            חלונות_מידע.חילופים p = new חלונות_מידע.חילופים();
+            חלונות_מידע.חילופים חלון = new חלונות_מידע.חילופים();
             // Modal, so it blocks the UI thread until the window closes.
-            p.ShowDialog();
-            p.Dispose();
+            חלון.ShowDialog();
+            חלון.Dispose();
         }
         #endregion
     }

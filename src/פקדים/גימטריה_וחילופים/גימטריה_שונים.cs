@@ -56,24 +56,23 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
         /// </summary>
         public void חישוב_והצבה(string טקסט)
         {
-            Dictionary<סוגי_גימטריה, int>
-                _לחצני_שוני = חישוב.חישוב_גימטריה.חשב_שונים(טקסט);
-            lblNumמשולש_רגיל.Text = _לחצני_שוני[סוגי_גימטריה.משולש_רגיל].ToString();
-            lblNumמשולש_גדול.Text = _לחצני_שוני[סוגי_גימטריה.משולש_גדול].ToString();
-            lblNumריבוע_רגיל.Text = _לחצני_שוני[סוגי_גימטריה.ריבוע_רגיל].ToString();
-            lblNumריבוע_גדול.Text = _לחצני_שוני[סוגי_גימטריה.ריבוע_גדול].ToString();
-            lblNumהכפלה_רגיל.Text = _לחצני_שוני[סוגי_גימטריה.הכפלה_רגיל].ToString();
-            lblNumהכפלה_גדול.Text = _לחצני_שוני[סוגי_גימטריה.הכפלה_גדול].ToString();
-            lblNumמסתתר_רגיל.Text = _לחצני_שוני[סוגי_גימטריה.מסתתר_רגיל].ToString();
-            lblNumמסתתר_גדול.Text = _לחצני_שוני[סוגי_גימטריה.מסתתר_גדול].ToString();
-            lblNumמשולש_מילה.Text = _לחצני_שוני[סוגי_גימטריה.משולש_מילה].ToString();
-            lblNumמשולש_מילה_הפוך.Text = _לחצני_שוני[סוגי_גימטריה.משולש_מילה_הפוך].ToString();
-            lblNumמיקום_האות.Text = _לחצני_שוני[סוגי_גימטריה.מיקום_האות].ToString();
-            lblNumבמדבר_רבה.Text = _לחצני_שוני[סוגי_גימטריה.במדבר_רבה].ToString();
-            lblNumניקוד.Text = _לחצני_שוני[סוגי_גימטריה.ניקוד].ToString();
-            lblNumפירור.Text = _לחצני_שוני[סוגי_גימטריה.פירור].ToString();
-            lblNumקווים.Text = _לחצני_שוני[סוגי_גימטריה.קווים].ToString();
-            lblNumבדיקת_אמת.Text = _לחצני_שוני[סוגי_גימטריה.בדיקת_אמת].ToString();
+            Dictionary<סוגי_גימטריה, int> מספרים = חישוב.חישוב_גימטריה.חשב_שונים(טקסט);
+            lblNumמשולש_רגיל.Text = מספרים[סוגי_גימטריה.משולש_רגיל].ToString();
+            lblNumמשולש_גדול.Text = מספרים[סוגי_גימטריה.משולש_גדול].ToString();
+            lblNumריבוע_רגיל.Text = מספרים[סוגי_גימטריה.ריבוע_רגיל].ToString();
+            lblNumריבוע_גדול.Text = מספרים[סוגי_גימטריה.ריבוע_גדול].ToString();
+            lblNumהכפלה_רגיל.Text = מספרים[סוגי_גימטריה.הכפלה_רגיל].ToString();
+            lblNumהכפלה_גדול.Text = מספרים[סוגי_גימטריה.הכפלה_גדול].ToString();
+            lblNumמסתתר_רגיל.Text = מספרים[סוגי_גימטריה.מסתתר_רגיל].ToString();
+            lblNumמסתתר_גדול.Text = מספרים[סוגי_גימטריה.מסתתר_גדול].ToString();
+            lblNumמשולש_מילה.Text = מספרים[סוגי_גימטריה.משולש_מילה].ToString();
+            lblNumמשולש_מילה_הפוך.Text = מספרים[סוגי_גימטריה.משולש_מילה_הפוך].ToString();
+            lblNumמיקום_האות.Text = מספרים[סוגי_גימטריה.מיקום_האות].ToString();
+            lblNumבמדבר_רבה.Text = מספרים[סוגי_גימטריה.במדבר_רבה].ToString();
+            lblNumניקוד.Text = מספרים[סוגי_גימטריה.ניקוד].ToString();
+            lblNumפירור.Text = מספרים[סוגי_גימטריה.פירור].ToString();
+            lblNumקווים.Text = מספרים[סוגי_גימטריה.קווים].ToString();
+            lblNumבדיקת_אמת.Text = מספרים[סוגי_גימטריה.בדיקת_אמת].ToString();
 
             // All labels get their new text before any is marked. The same colour setting is
             // passed to each label.
@@ -232,10 +231,10 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
 
         private void lblשונים_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            שונים _שונים = new שונים();
+            שונים חלון = new שונים();
             // Modal: this call returns only after the window is closed.
-            _שונים.ShowDialog();
-            _שונים.Dispose();
+            חלון.ShowDialog();
+            חלון.Dispose();
         }
     }
 }

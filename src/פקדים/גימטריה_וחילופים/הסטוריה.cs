@@ -146,17 +146,17 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
         /// </summary>
         private void btnמחק_מההסטוריה_Click(object sender, EventArgs e)
         {
-            ערך_הסטוריה ערך_היסטוריה, ערך_היסטוריה1;
+            ערך_הסטוריה ערך_מספרים, ערך_אותיות;
 
             if (lstהסטורית_מספרים.SelectedItems.Count > 0)
             {
-                ערך_היסטוריה = הסטורית_מספרים.Find(r => r.טקסט == lstהסטורית_מספרים.SelectedItems[0].Text);
+                ערך_מספרים = הסטורית_מספרים.Find(r => r.טקסט == lstהסטורית_מספרים.SelectedItems[0].Text);
                 // The event is raised before removal so subscribers get the row's current index.
                 // Any exception, including the one raised when nothing is subscribed, is caught so
                 // the deletion still goes ahead.
                 try
                 {
-                    עדכון_מחיקת_ערך(this, new ריענון_הסטוריהEventArgs(ערך_היסטוריה, lstהסטורית_מספרים.Items.IndexOf(lstהסטורית_מספרים.SelectedItems[0])));
+                    עדכון_מחיקת_ערך(this, new ריענון_הסטוריהEventArgs(ערך_מספרים, lstהסטורית_מספרים.Items.IndexOf(lstהסטורית_מספרים.SelectedItems[0])));
                 }
                 catch (Exception) { }
 
@@ -170,10 +170,10 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
 
             if (lstהסטורית_אותיות.SelectedItems.Count > 0)
             {
-                ערך_היסטוריה1 = הסטורית_אותיות.Find(r => r.טקסט == lstהסטורית_אותיות.SelectedItems[0].Text);
+                ערך_אותיות = הסטורית_אותיות.Find(r => r.טקסט == lstהסטורית_אותיות.SelectedItems[0].Text);
                 try
                 {
-                    עדכון_מחיקת_ערך(this, new ריענון_הסטוריהEventArgs(ערך_היסטוריה1, lstהסטורית_אותיות.Items.IndexOf(lstהסטורית_אותיות.SelectedItems[0])));
+                    עדכון_מחיקת_ערך(this, new ריענון_הסטוריהEventArgs(ערך_אותיות, lstהסטורית_אותיות.Items.IndexOf(lstהסטורית_אותיות.SelectedItems[0])));
                 }
                 catch (Exception) { }
 
@@ -250,10 +250,10 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
         {
             // The window gets the same list instances, and its deletions come back through
             // עדכון_הסטוריה_מחיקה.
-            var frmחלון_חילופים = new חלון_הסטוריה(הסטורית_מספרים,הסטורית_אותיות, this);
-            frmחלון_חילופים.עדכון_מחיקת_ערך += עדכון_הסטוריה_מחיקה;
-            frmחלון_חילופים.ייצוא_הסטוריה_לאקסל += btnExcel_Click;
-            frmחלון_חילופים.Show();
+            var frmחלון_הסטוריה = new חלון_הסטוריה(הסטורית_מספרים,הסטורית_אותיות, this);
+            frmחלון_הסטוריה.עדכון_מחיקת_ערך += עדכון_הסטוריה_מחיקה;
+            frmחלון_הסטוריה.ייצוא_הסטוריה_לאקסל += btnExcel_Click;
+            frmחלון_הסטוריה.Show();
         }
 
         /// <summary>
