@@ -246,11 +246,10 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
         {
             this.מחלקת_בסיס.קובץ_שמירה.עמודות_הסטורית_מספרים_להצגה[סוג] = סימון;
             this.מחלקת_בסיס.שמור();
-            חישוב_תורני.פקדים.ראשי.עמודות_הסטוריה o = new ראשי.עמודות_הסטוריה(סוג, סימון);
 
             if (שינוי_לחצן != null)
             {
-                שינוי_לחצן(o, new EventArgs());
+                שינוי_לחצן(new ראשי.עמודות_הסטוריה(סוג, סימון), new EventArgs());
             }
         }
 
@@ -407,23 +406,20 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                     }
 
                     סוגי_גימטריה סוג_הגימטריה;
+                    // Operator tokens and the "(בחר)" placeholder add nothing themselves and are
+                    // skipped here. A token starting with ',' falls through to the type lookup.
+                    switch (s[0])
                     {
-                        char c3 = s[0];
-                        // Operator tokens and the "(בחר)" placeholder add nothing themselves and are
-                        // skipped here. A token starting with ',' falls through to the type lookup.
-                        switch (c3)
-                        {
-                            case '(': continue;
-                            case '+': continue;
-                            case ',': break;
-                            case '-': continue;
-                            case ':': continue;
-                            case 'X': continue;
-                            default:
-                                break;
-                        }
-                        סוג_הגימטריה = תוספות_למחלקות.טקסט_לסוג_גימטריה(s);
+                        case '(': continue;
+                        case '+': continue;
+                        case ',': break;
+                        case '-': continue;
+                        case ':': continue;
+                        case 'X': continue;
+                        default:
+                            break;
                     }
+                    סוג_הגימטריה = תוספות_למחלקות.טקסט_לסוג_גימטריה(s);
 
                     // A numeric token acts directly on the running sum with its operator, strictly
                     // left to right with no precedence. For example, a sum of 12 with a number 3
@@ -431,8 +427,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                     // division truncates. A divisor of 0 throws, and the label shows "0".
                     if (הוא_מספר)
                     {
-                        char operation = פעולה;
-                        switch (operation)
+                        switch (פעולה)
                         {
                             case '+':
                                 sum += מספר;
@@ -456,17 +451,14 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                     int ערך_גימטריה = חישוב_גימטריה.חישוב_בודדים(סוג_הגימטריה, טקסט);
                     if (עם_ישר_והפוך)
                         ערך_גימטריה = חישוב_גימטריה.ישר_והפוך(ערך_גימטריה);
+                    switch (פעולה)
                     {
-                        char c = פעולה;
-                        switch (c)
-                        {
-                            case '+': sum += ערך_גימטריה; break;
-                            case '-': sum -= ערך_גימטריה; break;
-                            case 'X': sum *= ערך_גימטריה; break;
-                            case ':': sum /= ערך_גימטריה; break; ;
-                            case ',': break;
-                            default: break;
-                        }
+                        case '+': sum += ערך_גימטריה; break;
+                        case '-': sum -= ערך_גימטריה; break;
+                        case 'X': sum *= ערך_גימטריה; break;
+                        case ':': sum /= ערך_גימטריה; break;
+                        case ',': break;
+                        default: break;
                     }
 
                 }

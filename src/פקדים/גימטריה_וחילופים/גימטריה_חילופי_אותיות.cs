@@ -184,9 +184,8 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
         {
             מחלקת_בסיס.קובץ_שמירה.עמודות_הסטורית_מספרים_להצגה[סוג] = סימון;
             מחלקת_בסיס.שמור();
-            פקדים.ראשי.עמודות_הסטוריה פרמטרים = new עמודות_הסטוריה(סוג, סימון);
             // With no subscribers nothing is raised, but the choice has already been saved.
-            שינוי_לחצן?.Invoke(פרמטרים, new EventArgs());
+            שינוי_לחצן?.Invoke(new עמודות_הסטוריה(סוג, סימון), new EventArgs());
         }
         #endregion
 

@@ -133,11 +133,10 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
             מחלקת_בסיס.שמור();
             // Listeners receive this object as the sender, not the control, and must cast it to
             // learn which column changed and whether it is now shown.
-            עמודות_הסטוריה _עמודות_הסטוריה = new עמודות_הסטוריה(סוג, סימון);
             // The event is null when nobody has subscribed.
             if (שינוי_לחצן != null)
             {
-                שינוי_לחצן(_עמודות_הסטוריה, new EventArgs());
+                שינוי_לחצן(new עמודות_הסטוריה(סוג, סימון), new EventArgs());
             }
         }
 

@@ -65,8 +65,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                 var tmp = new List<string> { ערך_הסטוריה.טקסט };
                 tmp.AddRange(ערך_הסטוריה.תוצאות_גימטריה.Select(תוצאה => תוצאה.Value.ToString()).ToList());
 
-                var item = new ListViewItem(tmp.ToArray());
-                lstהסטורית_מספרים.Items.Add(item);
+                lstהסטורית_מספרים.Items.Add(new ListViewItem(tmp.ToArray()));
             }
 
             foreach (ערך_הסטוריה ערך_הסטוריה in הסטורית_אותיות)
@@ -74,8 +73,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                 var tmp = new List<string> { ערך_הסטוריה.טקסט };
                 tmp.AddRange(ערך_הסטוריה.תוצאות_חילופים.Select(תוצאה => תוצאה.Value).ToList());
 
-                var item = new ListViewItem(tmp.ToArray());
-                lstהסטורית_אותיות.Items.Add(item);
+                lstהסטורית_אותיות.Items.Add(new ListViewItem(tmp.ToArray()));
             }
         }
         #endregion
@@ -96,8 +94,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                     var tmp = new List<string> { טקסט };
                     tmp.AddRange(תוצאות_גימטריה.Values.Select(מספר => מספר.ToString()).ToList());
 
-                    var item = new ListViewItem(tmp.ToArray());
-                    lstהסטורית_מספרים.Items.Add(item);
+                    lstהסטורית_מספרים.Items.Add(new ListViewItem(tmp.ToArray()));
                     הסטורית_מספרים.Add(new ערך_הסטוריה(טקסט, תוצאות_גימטריה));
                 }
 
@@ -108,8 +105,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                     var tmp = new List<string> { טקסט };
                     tmp.AddRange(תוצאות_חילופים.Values.ToList());
 
-                    var item = new ListViewItem(tmp.ToArray());
-                    lstהסטורית_אותיות.Items.Add(item);
+                    lstהסטורית_אותיות.Items.Add(new ListViewItem(tmp.ToArray()));
                     הסטורית_אותיות.Add(new ערך_הסטוריה(טקסט, תוצאות_חילופים));
                 }
             }

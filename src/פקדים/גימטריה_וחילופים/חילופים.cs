@@ -142,9 +142,8 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
 
             // Listeners receive this object as the sender, not the checkbox. They must cast it to
             // learn which method changed and whether it is now shown.
-            חישוב_תורני.פקדים.ראשי.עמודות_הסטוריה עמודה_הסטוריה = new ראשי.עמודות_הסטוריה(סוג, סימון);
             // With no subscribers the event is skipped; the choice is still saved.
-            if (שינוי_לחצן != null) שינוי_לחצן(עמודה_הסטוריה, new EventArgs());
+            if (שינוי_לחצן != null) שינוי_לחצן(new ראשי.עמודות_הסטוריה(סוג, סימון), new EventArgs());
         }
 
         /// <summary>

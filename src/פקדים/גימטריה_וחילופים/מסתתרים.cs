@@ -221,8 +221,7 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
             מחלקת_בסיס.שמור();
             // The event's sender is this עמודות_הסטוריה object carrying the type and new state,
             // not the check box. Handlers must read the column from sender.
-            ראשי.עמודות_הסטוריה א = new ראשי.עמודות_הסטוריה(סוג, סימון);
-            if (שינוי_לחצן != null) שינוי_לחצן(א, new EventArgs());
+            if (שינוי_לחצן != null) שינוי_לחצן(new ראשי.עמודות_הסטוריה(סוג, סימון), new EventArgs());
         }
 
         /// <summary>
