@@ -62,18 +62,18 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
             // line up with the columns added later.
             foreach (ערך_הסטוריה ערך_הסטוריה in הסטורית_מספרים)
             {
-                var tmp = new List<string> { ערך_הסטוריה.טקסט };
-                tmp.AddRange(ערך_הסטוריה.תוצאות_גימטריה.Select(תוצאה => תוצאה.Value.ToString()).ToList());
+                var שורה = new List<string> { ערך_הסטוריה.טקסט };
+                שורה.AddRange(ערך_הסטוריה.תוצאות_גימטריה.Select(תוצאה => תוצאה.Value.ToString()).ToList());
 
-                lstהסטורית_מספרים.Items.Add(new ListViewItem(tmp.ToArray()));
+                lstהסטורית_מספרים.Items.Add(new ListViewItem(שורה.ToArray()));
             }
 
             foreach (ערך_הסטוריה ערך_הסטוריה in הסטורית_אותיות)
             {
-                var tmp = new List<string> { ערך_הסטוריה.טקסט };
-                tmp.AddRange(ערך_הסטוריה.תוצאות_חילופים.Select(תוצאה => תוצאה.Value).ToList());
+                var שורה = new List<string> { ערך_הסטוריה.טקסט };
+                שורה.AddRange(ערך_הסטוריה.תוצאות_חילופים.Select(תוצאה => תוצאה.Value).ToList());
 
-                lstהסטורית_אותיות.Items.Add(new ListViewItem(tmp.ToArray()));
+                lstהסטורית_אותיות.Items.Add(new ListViewItem(שורה.ToArray()));
             }
         }
         #endregion
@@ -91,10 +91,10 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                 {
                     var תוצאות_גימטריה = חישוב_גימטריה.חשב_הכל(טקסט);
 
-                    var tmp = new List<string> { טקסט };
-                    tmp.AddRange(תוצאות_גימטריה.Values.Select(מספר => מספר.ToString()).ToList());
+                    var שורה = new List<string> { טקסט };
+                    שורה.AddRange(תוצאות_גימטריה.Values.Select(מספר => מספר.ToString()).ToList());
 
-                    lstהסטורית_מספרים.Items.Add(new ListViewItem(tmp.ToArray()));
+                    lstהסטורית_מספרים.Items.Add(new ListViewItem(שורה.ToArray()));
                     הסטורית_מספרים.Add(new ערך_הסטוריה(טקסט, תוצאות_גימטריה));
                 }
 
@@ -102,10 +102,10 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
                 {
                     var תוצאות_חילופים = חישוב_חילופים.חשב_הכל(טקסט);
 
-                    var tmp = new List<string> { טקסט };
-                    tmp.AddRange(תוצאות_חילופים.Values.ToList());
+                    var שורה = new List<string> { טקסט };
+                    שורה.AddRange(תוצאות_חילופים.Values.ToList());
 
-                    lstהסטורית_אותיות.Items.Add(new ListViewItem(tmp.ToArray()));
+                    lstהסטורית_אותיות.Items.Add(new ListViewItem(שורה.ToArray()));
                     הסטורית_אותיות.Add(new ערך_הסטוריה(טקסט, תוצאות_חילופים));
                 }
             }
