@@ -184,9 +184,8 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
         {
             מחלקת_בסיס.קובץ_שמירה.עמודות_הסטורית_מספרים_להצגה[סוג] = סימון;
             מחלקת_בסיס.שמור();
-            פקדים.ראשי.עמודות_הסטוריה פרמטרים = new עמודות_הסטוריה(סוג, סימון);
             // With no subscribers nothing is raised, but the choice has already been saved.
-            שינוי_לחצן?.Invoke(פרמטרים, new EventArgs());
+            שינוי_לחצן?.Invoke(new עמודות_הסטוריה(סוג, סימון), new EventArgs());
         }
         #endregion
 
@@ -289,10 +288,10 @@ namespace חישוב_תורני.פקדים.גימטריה_וחילופים
         }
         private void linkחילופי_אותיות_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            חלונות_מידע.חילופים p = new חלונות_מידע.חילופים();
+            חלונות_מידע.חילופים חלון = new חלונות_מידע.חילופים();
             // Modal, so it blocks the UI thread until the window closes.
-            p.ShowDialog();
-            p.Dispose();
+            חלון.ShowDialog();
+            חלון.Dispose();
         }
         #endregion
     }
