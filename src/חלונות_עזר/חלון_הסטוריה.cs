@@ -30,16 +30,16 @@ namespace חישוב_תורני.חלונות_עזר
 
             foreach (ערך_הסטוריה ערך_הסטוריה in הסטורית_מספרים)
             {
-                var tmp = new List<string> { ערך_הסטוריה.טקסט };
-                tmp.AddRange(ערך_הסטוריה.תוצאות_גימטריה.Select(תוצאה => תוצאה.Value.ToString()));
-                lstהסטורית_מספרים.Items.Add(new ListViewItem(tmp.ToArray()));
+                var שורה = new List<string> { ערך_הסטוריה.טקסט };
+                שורה.AddRange(ערך_הסטוריה.תוצאות_גימטריה.Select(תוצאה => תוצאה.Value.ToString()));
+                lstהסטורית_מספרים.Items.Add(new ListViewItem(שורה.ToArray()));
             }
 
             foreach (ערך_הסטוריה ערך_הסטוריה in הסטורית_אותיות)
             {
-                var tmp = new List<string> { ערך_הסטוריה.טקסט };
-                tmp.AddRange(ערך_הסטוריה.תוצאות_חילופים.Select(תוצאה => תוצאה.Value));
-                lstהסטורית_אותיות.Items.Add(new ListViewItem(tmp.ToArray()));
+                var שורה = new List<string> { ערך_הסטוריה.טקסט };
+                שורה.AddRange(ערך_הסטוריה.תוצאות_חילופים.Select(תוצאה => תוצאה.Value));
+                lstהסטורית_אותיות.Items.Add(new ListViewItem(שורה.ToArray()));
             }
 
             // The columns shown are those the control shows, as saved.
