@@ -35,7 +35,7 @@ namespace חישוב_תורני.Tests
             מחלקת_בסיס = new בסיס { שם_קובץ = "שמירה.sav" };
             מחלקת_בסיס.טען(מחלקת_בסיס.שם_קובץ, בסיס.סוג_קובץ_שמירה.ראשי);
             פקד = new גימטריה_וחילופי_אותיות { Dock = DockStyle.Fill };
-            חלון = new Form { Size = new System.Drawing.Size(1250, 850) };
+            חלון = new Form { ClientSize = new System.Drawing.Size(1449, 937) };
             חלון.Controls.Add(פקד);
             פקד.אתחול(מחלקת_בסיס);
             חלון.Show();
@@ -78,7 +78,10 @@ namespace חישוב_תורני.Tests
         {
             foreach (TabControl לשוניות in מצא<TableLayoutPanel>("tlpגימטריות").Controls)
                 foreach (Control לוח in לשוניות.TabPages.Cast<TabPage>().Select(דף => דף.Controls[0]).Where(לוח => לוח.Dock == DockStyle.None))
-                    Assert.True(לוח.Parent.ClientSize.Width >= לוח.Width + SystemInformation.VerticalScrollBarWidth, לוח.Name);
+                    Assert.True(לוח.Parent.ClientSize.Width >= לוח.Width + (לוח.Height > לוח.Parent.ClientSize.Height ? SystemInformation.VerticalScrollBarWidth : 0), לוח.Name);
+            var לחצנים = מצא<TableLayoutPanel>("tableLayoutPanel4");
+            foreach (Control לחצן in לחצנים.Controls)
+                Assert.True(לחצן.Left >= 0 && לחצן.Right <= לחצנים.Width + 8, לחצן.Name);
             Assert.Equal(0, רוחב_עמודה(סוגי_גימטריה.משולש_רגיל));
 
             מצא<CheckBox>("cbxמשולש_רגיל", "גימטריה_שונים1").Checked = true;

@@ -114,7 +114,7 @@ namespace חישוב_תורני.פקדים.ראשי
             this.splitגימטריה_וחילופים.Panel1.Controls.Add(this.splitחישוב);
             this.splitגימטריה_וחילופים.Panel2.Controls.Add(this.הסטוריה1);
             this.splitגימטריה_וחילופים.Size = new System.Drawing.Size(1228, 784);
-            this.splitגימטריה_וחילופים.SplitterDistance = 1122;
+            this.splitגימטריה_וחילופים.SplitterDistance = 924;
             this.splitגימטריה_וחילופים.TabIndex = 0;
             this.splitגימטריה_וחילופים.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.splitגימטריה_וחילופים_SplitterMoved);
             // 
@@ -126,7 +126,7 @@ namespace חישוב_תורני.פקדים.ראשי
             this.splitחישוב.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitחישוב.Panel1.Controls.Add(this.tlpקלט);
             this.splitחישוב.Panel2.Controls.Add(this.tlpגימטריות);
-            this.splitחישוב.Size = new System.Drawing.Size(1122, 784);
+            this.splitחישוב.Size = new System.Drawing.Size(924, 784);
             this.splitחישוב.SplitterDistance = 120;
             this.splitחישוב.TabIndex = 0;
             this.splitחישוב.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.splitחישוב_SplitterMoved);
@@ -165,7 +165,7 @@ namespace חישוב_תורני.פקדים.ראשי
             this.tlpקלט.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.tlpקלט.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.tlpקלט.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 25F));
-            this.tlpקלט.Size = new System.Drawing.Size(1122, 120);
+            this.tlpקלט.Size = new System.Drawing.Size(924, 120);
             this.tlpקלט.TabIndex = 0;
             // 
             // lblטקסט_כללי
@@ -330,9 +330,9 @@ namespace חישוב_תורני.פקדים.ראשי
             // tlpגימטריות
             // 
             this.tlpגימטריות.ColumnCount = 3;
-            this.tlpגימטריות.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 38.8F));
-            this.tlpגימטריות.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 29.9F));
-            this.tlpגימטריות.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 31.3F));
+            this.tlpגימטריות.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 38.6F));
+            this.tlpגימטריות.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 29.3F));
+            this.tlpגימטריות.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 32.1F));
             this.tlpגימטריות.Controls.Add(this.tabגימטריה_ימין, 0, 0);
             this.tlpגימטריות.Controls.Add(this.tabגימטריה_אמצע, 1, 0);
             this.tlpגימטריות.Controls.Add(this.tabגימטריה_שמאל, 2, 0);
@@ -341,7 +341,7 @@ namespace חישוב_תורני.פקדים.ראשי
             this.tlpגימטריות.Name = "tlpגימטריות";
             this.tlpגימטריות.RowCount = 1;
             this.tlpגימטריות.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tlpגימטריות.Size = new System.Drawing.Size(1122, 660);
+            this.tlpגימטריות.Size = new System.Drawing.Size(924, 660);
             this.tlpגימטריות.TabIndex = 0;
             // 
             // tabגימטריה_ימין
